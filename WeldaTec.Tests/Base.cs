@@ -71,6 +71,81 @@ namespace WeldaTec.Tests
             Application.Idle += h;
         }
 
+        /// <summary>Starts the program and clicks the menu entry with that text.</summary>
+        protected FormMenu Menu(string entrada)
+        {
+            FormMenu menu = Program.Arrancar();
+            menu.Show();
+            Pulsar(menu, entrada);
+            return menu;
+        }
+
+        protected static void Pulsar(FormMenu menu, string entrada)
+        {
+            foreach (ToolStripMenuItem grupo in menu.MainMenuStrip.Items)
+                foreach (ToolStripItem item in grupo.DropDownItems)
+                    if (item.Text == entrada)
+                    {
+                        item.PerformClick();
+                        return;
+                    }
+            throw new ArgumentException(entrada);
+        }
+
+        protected static T Abierto<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>The control of that name inside the form.</summary>
+        protected static T Control<T>(Control f, string nombre) where T : Control
+        {
+            return (T)f.Controls.Find(nombre, true).Single();
+        }
+
+        /// <summary>Types text into a box, as the user does: the box has the focus.</summary>
+        protected static void Teclear(TextBox caja, string texto)
+        {
+            caja.FindForm().ActiveControl = caja;
+            caja.Text = texto;
+        }
+
+        /// <summary>
+        /// Adds a row to a grid's binding source with the cells given (null leaves one alone).
+        /// Mono's grid can't take a new row typed into a key column that allows no nulls, so the
+        /// row goes in through the binding source, as the grid itself would put it.
+        /// </summary>
+        protected static void Escribir(DataGridView grid, params object[] celdas)
+        {
+            grid.AllowUserToAddRows = false;
+            BindingSource bs = (BindingSource)grid.DataSource;
+            System.Data.DataRowView fila = (System.Data.DataRowView)bs.AddNew();
+            for (int i = 0; i < celdas.Length; i++)
+                if (celdas[i] != null)
+                    fila[grid.Columns[i].DataPropertyName] = celdas[i];
+            bs.EndEdit();
+        }
+
+        /// <summary>The texts of the message boxes shown while accion runs; each is closed.</summary>
+        protected static System.Collections.Generic.List<string> Mensajes(Action accion)
+        {
+            var textos = new System.Collections.Generic.List<string>();
+            EventHandler h = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name.Contains("MessageBox") && f.Visible)
+                    {
+                        textos.Add(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f) as string);
+                        f.DialogResult = DialogResult.Yes;
+                        f.Close();
+                    }
+            };
+            Application.Idle += h;
+            try { accion(); }
+            finally { Application.Idle -= h; }
+            return textos;
+        }
+
         public virtual void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

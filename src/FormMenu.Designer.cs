@@ -26,6 +26,20 @@ namespace WeldaTec
             this.menu = new System.Windows.Forms.MenuStrip();
             this.archivoMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.salirMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.centroTopMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasTopMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.alumnadoTopMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.centroMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.camposMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.empleadosFiltrarMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasAlumnoMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasGrupoMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasProfesorMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.matriculaActividadMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.conceptoMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.incidenciaAñadirMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.incidenciaEditarMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.respuestaMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.barraEstado = new System.Windows.Forms.StatusStrip();
             this.estado = new System.Windows.Forms.ToolStripStatusLabel();
             this.menu.SuspendLayout();
@@ -35,7 +49,10 @@ namespace WeldaTec
             // menu
             // 
             this.menu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.archivoMenu});
+            this.archivoMenu,
+            this.centroTopMenu,
+            this.notasTopMenu,
+            this.alumnadoTopMenu});
             this.menu.Location = new System.Drawing.Point(0, 0);
             this.menu.Name = "menu";
             this.menu.Size = new System.Drawing.Size(784, 24);
@@ -53,6 +70,101 @@ namespace WeldaTec
             this.salirMenu.Name = "salirMenu";
             this.salirMenu.Text = "&Salir";
             this.salirMenu.Click += new System.EventHandler(this.Salir_Click);
+            // 
+            // centroTopMenu
+            // 
+            this.centroTopMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.centroMenu,
+            this.camposMenu,
+            this.empleadosFiltrarMenu});
+            this.centroTopMenu.Name = "centroTopMenu";
+            this.centroTopMenu.Text = "&Centro";
+            // 
+            // centroMenu
+            // 
+            this.centroMenu.Name = "centroMenu";
+            this.centroMenu.Text = "Centro";
+            this.centroMenu.Click += new System.EventHandler(this.centroMenu_Click);
+            // 
+            // camposMenu
+            // 
+            this.camposMenu.Name = "camposMenu";
+            this.camposMenu.Text = "Campos del alumnado";
+            this.camposMenu.Click += new System.EventHandler(this.camposMenu_Click);
+            // 
+            // empleadosFiltrarMenu
+            // 
+            this.empleadosFiltrarMenu.Name = "empleadosFiltrarMenu";
+            this.empleadosFiltrarMenu.Text = "Filtrar empleados";
+            this.empleadosFiltrarMenu.Click += new System.EventHandler(this.empleadosFiltrarMenu_Click);
+            // 
+            // notasTopMenu
+            // 
+            this.notasTopMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.notasAlumnoMenu,
+            this.notasGrupoMenu,
+            this.notasProfesorMenu});
+            this.notasTopMenu.Name = "notasTopMenu";
+            this.notasTopMenu.Text = "&Notas";
+            // 
+            // notasAlumnoMenu
+            // 
+            this.notasAlumnoMenu.Name = "notasAlumnoMenu";
+            this.notasAlumnoMenu.Text = "Notas de un alumno";
+            this.notasAlumnoMenu.Click += new System.EventHandler(this.notasAlumnoMenu_Click);
+            // 
+            // notasGrupoMenu
+            // 
+            this.notasGrupoMenu.Name = "notasGrupoMenu";
+            this.notasGrupoMenu.Text = "Notas de un grupo";
+            this.notasGrupoMenu.Click += new System.EventHandler(this.notasGrupoMenu_Click);
+            // 
+            // notasProfesorMenu
+            // 
+            this.notasProfesorMenu.Name = "notasProfesorMenu";
+            this.notasProfesorMenu.Text = "Notas de un profesor";
+            this.notasProfesorMenu.Click += new System.EventHandler(this.notasProfesorMenu_Click);
+            // 
+            // alumnadoTopMenu
+            // 
+            this.alumnadoTopMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.matriculaActividadMenu,
+            this.conceptoMenu,
+            this.incidenciaAñadirMenu,
+            this.incidenciaEditarMenu,
+            this.respuestaMenu});
+            this.alumnadoTopMenu.Name = "alumnadoTopMenu";
+            this.alumnadoTopMenu.Text = "A&lumnado";
+            // 
+            // matriculaActividadMenu
+            // 
+            this.matriculaActividadMenu.Name = "matriculaActividadMenu";
+            this.matriculaActividadMenu.Text = "Matricular en una actividad";
+            this.matriculaActividadMenu.Click += new System.EventHandler(this.matriculaActividadMenu_Click);
+            // 
+            // conceptoMenu
+            // 
+            this.conceptoMenu.Name = "conceptoMenu";
+            this.conceptoMenu.Text = "Añadir concepto de cobro";
+            this.conceptoMenu.Click += new System.EventHandler(this.conceptoMenu_Click);
+            // 
+            // incidenciaAñadirMenu
+            // 
+            this.incidenciaAñadirMenu.Name = "incidenciaAñadirMenu";
+            this.incidenciaAñadirMenu.Text = "Añadir incidencia de profesor";
+            this.incidenciaAñadirMenu.Click += new System.EventHandler(this.incidenciaAñadirMenu_Click);
+            // 
+            // incidenciaEditarMenu
+            // 
+            this.incidenciaEditarMenu.Name = "incidenciaEditarMenu";
+            this.incidenciaEditarMenu.Text = "Editar incidencia";
+            this.incidenciaEditarMenu.Click += new System.EventHandler(this.incidenciaEditarMenu_Click);
+            // 
+            // respuestaMenu
+            // 
+            this.respuestaMenu.Name = "respuestaMenu";
+            this.respuestaMenu.Text = "Respuestas de test";
+            this.respuestaMenu.Click += new System.EventHandler(this.respuestaMenu_Click);
             // 
             // barraEstado
             // 
@@ -75,7 +187,6 @@ namespace WeldaTec
             this.ClientSize = new System.Drawing.Size(784, 562);
             this.Controls.Add(this.barraEstado);
             this.Controls.Add(this.menu);
-            this.IsMdiContainer = true;
             this.MainMenuStrip = this.menu;
             this.Name = "FormMenu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -93,6 +204,20 @@ namespace WeldaTec
         private System.Windows.Forms.MenuStrip menu;
         private System.Windows.Forms.ToolStripMenuItem archivoMenu;
         private System.Windows.Forms.ToolStripMenuItem salirMenu;
+        private System.Windows.Forms.ToolStripMenuItem centroTopMenu;
+        private System.Windows.Forms.ToolStripMenuItem notasTopMenu;
+        private System.Windows.Forms.ToolStripMenuItem alumnadoTopMenu;
+        private System.Windows.Forms.ToolStripMenuItem centroMenu;
+        private System.Windows.Forms.ToolStripMenuItem camposMenu;
+        private System.Windows.Forms.ToolStripMenuItem empleadosFiltrarMenu;
+        private System.Windows.Forms.ToolStripMenuItem notasAlumnoMenu;
+        private System.Windows.Forms.ToolStripMenuItem notasGrupoMenu;
+        private System.Windows.Forms.ToolStripMenuItem notasProfesorMenu;
+        private System.Windows.Forms.ToolStripMenuItem matriculaActividadMenu;
+        private System.Windows.Forms.ToolStripMenuItem conceptoMenu;
+        private System.Windows.Forms.ToolStripMenuItem incidenciaAñadirMenu;
+        private System.Windows.Forms.ToolStripMenuItem incidenciaEditarMenu;
+        private System.Windows.Forms.ToolStripMenuItem respuestaMenu;
         private System.Windows.Forms.StatusStrip barraEstado;
         private System.Windows.Forms.ToolStripStatusLabel estado;
     }

@@ -56,7 +56,6 @@ CREATE TABLE [Grupos] (
     [Reducido] TEXT COLLATE NOCASE,
     [GuidTutor] GUID COLLATE NOCASE,
     [GuidDelegado] GUID COLLATE NOCASE,
-    [GrupoDescripcion] TEXT COLLATE NOCASE,
     PRIMARY KEY ([Guid])
 );
 CREATE TABLE [GruposMaterias] (
@@ -619,7 +618,7 @@ CREATE TABLE [AlumnosCentro] (
     PRIMARY KEY ([Guid])
 );
 CREATE TABLE [AlumnosCentroCampos] (
-    [id] SMALLINT,
+    [id] INTEGER PRIMARY KEY,
     [Campo] TEXT COLLATE NOCASE
 );
 CREATE TABLE [TiposIva] (
