@@ -71,6 +71,61 @@ namespace WeldaTec.Tests
             Application.Idle += h;
         }
 
+        protected readonly Guid grupo = Guid.NewGuid(), profesor = Guid.NewGuid();
+        protected readonly Guid[] matricula = { Guid.NewGuid(), Guid.NewGuid() };
+        protected readonly Guid[] alumno = { Guid.NewGuid(), Guid.NewGuid() };
+
+        /// <summary>
+        /// A small school: year 2012, group 1A of study ESO with two evaluations, subjects MAT and
+        /// LEN (teacher profesor), two pupils enrolled (Ana 1, Luis 2) with grade "-" everywhere,
+        /// the grade scale -, 5, 10, SB.
+        /// </summary>
+        protected void Datos()
+        {
+            Program.CrearBaseDatos();
+            Sql("INSERT INTO Estudios (Estudio, Etapa, Orden, Descripcion, UsaRamaEspecialidadEnGrupo, CursoFijo, MaxNroCursos) VALUES ('ESO', 'SEC', 1, 'Secundaria', 0, 0, 4)");
+            foreach (string n in new[] { "-", "5", "10", "SB" })
+                Sql("INSERT INTO EstudiosNotas VALUES ('ESO', ?)", n);
+            Sql("INSERT INTO Materias (Materia, Descripcion) VALUES ('MAT', 'Matemáticas')");
+            Sql("INSERT INTO Materias (Materia, Descripcion) VALUES ('LEN', 'Lengua')");
+            Sql("INSERT INTO Empleados (Guid, ApellidosNombre, EsProfesor) VALUES (?, 'Pérez, Pedro', 1)", profesor);
+            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 1, '1A', 'Primero A')", grupo);
+            for (int ev = 1; ev <= 2; ev++)
+                Sql("INSERT INTO GruposEvaluaciones (Guid, GuidGrupo, Evaluacion, TipoEvaluacion, Abierta) VALUES (?, ?, ?, 1, 1)", Guid.NewGuid(), grupo, ev);
+            string[] nombres = { "Ana", "Luis" };
+            for (int a = 0; a < 2; a++)
+            {
+                Sql("INSERT INTO Alumnos (Guid, ApellidosNombre) VALUES (?, ?)", alumno[a], nombres[a]);
+                Sql("INSERT INTO Matriculas (Guid, GuidAlumno, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, OrdenEnGrupo) VALUES (?, ?, 2012, 'ESO', 'ESO', 'ESO', 1, '1A', ?)", matricula[a], alumno[a], a + 1);
+            }
+            foreach (string m in new[] { "MAT", "LEN" })
+            {
+                Guid gm = Guid.NewGuid();
+                Sql("INSERT INTO GruposMaterias (Guid, GuidGrupo, Materia, Opcion, reglada, GuidProfesor) VALUES (?, ?, ?, 0, 1, ?)", gm, grupo, m, profesor);
+                for (int ev = 1; ev <= 2; ev++)
+                    Sql("INSERT INTO GruposMateriasEvaluaciones (Guid, GuidGrupoMateria, Evaluacion, Cursa) VALUES (?, ?, ?, 1)", Guid.NewGuid(), gm, ev);
+                for (int a = 0; a < 2; a++)
+                {
+                    Guid mm = Guid.NewGuid();
+                    Sql("INSERT INTO MatriculasMaterias (Guid, GuidMatricula, Materia, Opcion) VALUES (?, ?, ?, 0)", mm, matricula[a], m);
+                    for (int ev = 1; ev <= 2; ev++)
+                        Sql("INSERT INTO MatriculasMateriasEvaluaciones (Guid, GuidMatriculaMateria, Evaluacion, Nota, NotaRecuperacion) VALUES (?, ?, ?, '-', '-')", Guid.NewGuid(), mm, ev);
+                }
+            }
+        }
+
+        /// <summary>The stored grade (Nota or NotaRecuperacion) of pupil a (0, 1) in a subject and evaluation.</summary>
+        protected object Nota(string columna, int a, string materia, int evaluacion)
+        {
+            return Valor("SELECT e." + columna + " FROM MatriculasMateriasEvaluaciones e JOIN MatriculasMaterias m ON e.GuidMatriculaMateria = m.Guid WHERE m.GuidMatricula = ? AND m.Materia = ? AND e.Evaluacion = ?", matricula[a], materia, evaluacion);
+        }
+
+        /// <summary>Clicks the quick-grade button with that text.</summary>
+        protected static void Boton(Form f, string nota)
+        {
+            f.Controls.OfType<Button>().First(b => b.Name.StartsWith("btn") && b.Visible && b.Text == nota).PerformClick();
+        }
+
         /// <summary>Starts the program and clicks the menu entry with that text.</summary>
         protected FormMenu Menu(string entrada)
         {

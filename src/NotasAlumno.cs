@@ -29,11 +29,13 @@ namespace WeldaTec
         {
             cursoEscolar = short.Parse(global.cursoEscolar);
             global.IniGrid(NotasGrid);
+            // The quick-grade buttons exist before the first fill, which already selects a
+            // group and shows its grades.
+            AddBotones();
             gruposTableAdapter.FillByCursoEscolar(this.weldatecDataSet.Grupos, cursoEscolar);
             matriculasTableAdapter.FillByCursoEscolarDesdeHastaGrupo(this.weldatecDataSet.Matriculas, cursoEscolar, grupo, grupo);
             // Clears the displayed text so no group appears chosen until the user picks one.
             dGrupo.Text = "";  // para que no se vea en la caja de combo el grupo actual
-            AddBotones();
         }
 
         private void dGrupo_SelectedIndexChanged(object sender, EventArgs e)

@@ -28,12 +28,14 @@ namespace WeldaTec {
         private void NotasGrupo_Load(object sender, EventArgs e) {
             cursoEscolar = short.Parse(global.cursoEscolar);
             global.IniGrid(NotasGrid);
+            // The quick-grade buttons exist before the first fill, which already selects a
+            // group and shows its grades.
+            AddBotones();
 
             this.gruposTableAdapter.FillByCursoEscolar(this.weldatecDataSet.Grupos, cursoEscolar);
 
             dGrupo.Text = "";
 
-            AddBotones();
         }
 
         private void dGrupo_SelectedIndexChanged(object sender, EventArgs e) {
