@@ -17,8 +17,18 @@ namespace WeldaTec.Tests
         protected readonly string carpeta;
         private readonly string anterior = Environment.CurrentDirectory;
 
+        private readonly Timer reloj = new Timer { Interval = 20000 };
+
         protected Base()
         {
+            // A dialog a test leaves open closes after a while, so the test fails instead of
+            // waiting for ever.
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    f.Close();
+            };
+            reloj.Start();
             carpeta = Path.Combine(Path.GetTempPath(), "weldatec-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(carpeta);
             Environment.CurrentDirectory = carpeta;
@@ -57,6 +67,9 @@ namespace WeldaTec.Tests
         /// Runs accion on the first open form of type T once the modal loop is idle, then lets
         /// the dialog go on.
         /// </summary>
+        /// <summary>The first exception raised inside a dialog; Menu and Pulsar throw it.</summary>
+        protected static Exception fallo;
+
         protected static void AlAbrir<T>(Action<T> accion) where T : Form
         {
             EventHandler h = null;
@@ -66,7 +79,15 @@ namespace WeldaTec.Tests
                 if (f == null || !f.Visible)
                     return;
                 Application.Idle -= h;
-                accion(f);
+                try
+                {
+                    accion(f);
+                }
+                catch (Exception ex)
+                {
+                    fallo = fallo ?? ex;
+                    f.Close();
+                }
             };
             Application.Idle += h;
         }
@@ -141,7 +162,10 @@ namespace WeldaTec.Tests
                 foreach (ToolStripItem item in grupo.DropDownItems)
                     if (item.Text == entrada)
                     {
+                        fallo = null;
                         item.PerformClick();
+                        if (fallo != null)
+                            throw new Exception("En un diálogo", fallo);
                         return;
                     }
             throw new ArgumentException(entrada);
@@ -158,11 +182,37 @@ namespace WeldaTec.Tests
             return (T)f.Controls.Find(nombre, true).Single();
         }
 
-        /// <summary>Types text into a box, as the user does: the box has the focus.</summary>
+        /// <summary>
+        /// Changes a control as the user does: the change, and the validation when the user moves
+        /// on, which sends its value to its bindings.
+        /// </summary>
+        protected static void Editar(Control c, Action cambio)
+        {
+            cambio();
+            foreach (Binding b in c.DataBindings)
+                b.WriteValue();
+        }
+
         protected static void Teclear(TextBox caja, string texto)
         {
-            caja.FindForm().ActiveControl = caja;
-            caja.Text = texto;
+            Editar(caja, () => caja.Text = texto);
+        }
+
+        protected static void Marcar(CheckBox casilla)
+        {
+            Editar(casilla, () => casilla.Checked = true);
+        }
+
+        /// <summary>Picks the item with that value in a combo, as the user does from its list.</summary>
+        protected static void Elige(ComboBox combo, object valor)
+        {
+            Editar(combo, () =>
+            {
+                if (Equals(combo.SelectedValue, valor))
+                    combo.Text = combo.GetItemText(combo.SelectedItem);
+                else
+                    combo.SelectedValue = valor;
+            });
         }
 
         /// <summary>
@@ -203,6 +253,7 @@ namespace WeldaTec.Tests
 
         public virtual void Dispose()
         {
+            reloj.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Environment.CurrentDirectory = anterior;

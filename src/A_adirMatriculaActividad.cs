@@ -434,7 +434,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Location = new System.Drawing.Point(604, 5);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(200, 20);
@@ -442,7 +442,7 @@ namespace WeldaTec
             // 
             // guidAlumnoTextBox
             // 
-            this.guidAlumnoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidAlumno", true));
+            this.guidAlumnoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidAlumno", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidAlumnoTextBox.Location = new System.Drawing.Point(604, 31);
             this.guidAlumnoTextBox.Name = "guidAlumnoTextBox";
             this.guidAlumnoTextBox.Size = new System.Drawing.Size(200, 20);
@@ -450,7 +450,7 @@ namespace WeldaTec
             // 
             // cursoEscolarTextBox
             // 
-            this.cursoEscolarTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "CursoEscolar", true));
+            this.cursoEscolarTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "CursoEscolar", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cursoEscolarTextBox.Location = new System.Drawing.Point(604, 57);
             this.cursoEscolarTextBox.Name = "cursoEscolarTextBox";
             this.cursoEscolarTextBox.Size = new System.Drawing.Size(200, 20);
@@ -458,7 +458,7 @@ namespace WeldaTec
             // 
             // grupoActividadTextBox
             // 
-            this.grupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GrupoActividad", true));
+            this.grupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GrupoActividad", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.grupoActividadTextBox.Location = new System.Drawing.Point(604, 83);
             this.grupoActividadTextBox.Name = "grupoActividadTextBox";
             this.grupoActividadTextBox.Size = new System.Drawing.Size(200, 20);
@@ -466,7 +466,7 @@ namespace WeldaTec
             // 
             // grupoTextBox
             // 
-            this.grupoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Grupo", true));
+            this.grupoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Grupo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.grupoTextBox.Location = new System.Drawing.Point(604, 109);
             this.grupoTextBox.Name = "grupoTextBox";
             this.grupoTextBox.Size = new System.Drawing.Size(200, 20);
@@ -478,7 +478,7 @@ namespace WeldaTec
             // 
             // guidGrupoActividadTextBox
             // 
-            this.guidGrupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidGrupoActividad", true));
+            this.guidGrupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidGrupoActividad", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidGrupoActividadTextBox.Location = new System.Drawing.Point(604, 135);
             this.guidGrupoActividadTextBox.Name = "guidGrupoActividadTextBox";
             this.guidGrupoActividadTextBox.Size = new System.Drawing.Size(200, 20);
@@ -581,14 +581,15 @@ namespace WeldaTec
 
         private void AñadirMatriculaActividad_Load(object sender, EventArgs e)
         {
+            // AddNew must run before the text boxes below are filled, and before the groups are
+            // loaded, whose first pupil fills GuidAlumno and Grupo. Those boxes are bound to
+            // actividadesAlumnosBindingSource, so their text goes into the new row's columns. They
+            // sit beyond the 543-pixel client width, so the user never sees them.
+            actividadesAlumnosBindingSource.AddNew();
             // Only the groups of the current school year are loaded. short.Parse throws if
             // global.cursoEscolar is not a whole number between -32768 and 32767.
             gruposTableAdapter.FillByCursoEscolar(this.weldatecDataSet.Grupos, short.Parse(global.cursoEscolar));
             grupoComboBox.Text = "";
-            // AddNew must run before the text boxes below are filled. Those boxes are bound to
-            // actividadesAlumnosBindingSource, so their text goes into the new row's columns. They
-            // sit beyond the 543-pixel client width, so the user never sees them.
-            actividadesAlumnosBindingSource.AddNew();
             guidTextBox.Text = Guid.NewGuid().ToString();
             cursoEscolarTextBox.Text = global.cursoEscolar;
             grupoActividadTextBox.Text = _grupoActividad;

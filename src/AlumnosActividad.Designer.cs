@@ -225,7 +225,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Location = new System.Drawing.Point(503, 12);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(144, 20);
@@ -233,7 +233,7 @@ namespace WeldaTec
             // 
             // guidAlumnoTextBox
             // 
-            this.guidAlumnoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidAlumno", true));
+            this.guidAlumnoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidAlumno", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidAlumnoTextBox.Location = new System.Drawing.Point(503, 38);
             this.guidAlumnoTextBox.Name = "guidAlumnoTextBox";
             this.guidAlumnoTextBox.Size = new System.Drawing.Size(144, 20);
@@ -241,7 +241,7 @@ namespace WeldaTec
             // 
             // cursoEscolarTextBox
             // 
-            this.cursoEscolarTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "CursoEscolar", true));
+            this.cursoEscolarTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "CursoEscolar", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cursoEscolarTextBox.Location = new System.Drawing.Point(503, 64);
             this.cursoEscolarTextBox.Name = "cursoEscolarTextBox";
             this.cursoEscolarTextBox.Size = new System.Drawing.Size(144, 20);
@@ -249,7 +249,7 @@ namespace WeldaTec
             // 
             // grupoActividadTextBox
             // 
-            this.grupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GrupoActividad", true));
+            this.grupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GrupoActividad", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.grupoActividadTextBox.Location = new System.Drawing.Point(503, 90);
             this.grupoActividadTextBox.Name = "grupoActividadTextBox";
             this.grupoActividadTextBox.Size = new System.Drawing.Size(144, 20);
@@ -258,7 +258,7 @@ namespace WeldaTec
             // 
             // grupoTextBox
             // 
-            this.grupoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Grupo", true));
+            this.grupoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "Grupo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.grupoTextBox.Location = new System.Drawing.Point(503, 115);
             this.grupoTextBox.Name = "grupoTextBox";
             this.grupoTextBox.Size = new System.Drawing.Size(144, 20);
@@ -429,7 +429,7 @@ namespace WeldaTec
             // 
             // guidGrupoActividadTextBox
             // 
-            this.guidGrupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidGrupoActividad", true));
+            this.guidGrupoActividadTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actividadesAlumnosBindingSource, "GuidGrupoActividad", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidGrupoActividadTextBox.Location = new System.Drawing.Point(503, 140);
             this.guidGrupoActividadTextBox.Name = "guidGrupoActividadTextBox";
             this.guidGrupoActividadTextBox.Size = new System.Drawing.Size(144, 20);

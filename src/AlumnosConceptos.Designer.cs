@@ -203,7 +203,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosMatriculasBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosMatriculasBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Location = new System.Drawing.Point(6, 167);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(233, 20);
@@ -211,7 +211,7 @@ namespace WeldaTec
             // 
             // guidMatriculaTextBox
             // 
-            this.guidMatriculaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosMatriculasBindingSource, "GuidMatricula", true));
+            this.guidMatriculaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosMatriculasBindingSource, "GuidMatricula", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidMatriculaTextBox.Location = new System.Drawing.Point(6, 193);
             this.guidMatriculaTextBox.Name = "guidMatriculaTextBox";
             this.guidMatriculaTextBox.Size = new System.Drawing.Size(233, 20);
@@ -219,7 +219,7 @@ namespace WeldaTec
             // 
             // importeTextBox
             // 
-            this.importeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosMatriculasBindingSource, "Importe", true));
+            this.importeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosMatriculasBindingSource, "Importe", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.importeTextBox.Location = new System.Drawing.Point(94, 92);
             this.importeTextBox.Name = "importeTextBox";
             this.importeTextBox.Size = new System.Drawing.Size(100, 20);

@@ -108,7 +108,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.matriculasMateriasIncidenciasBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.matriculasMateriasIncidenciasBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Location = new System.Drawing.Point(392, 0);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(200, 20);

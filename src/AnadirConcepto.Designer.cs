@@ -244,7 +244,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Enabled = false;
             this.guidTextBox.Location = new System.Drawing.Point(0, 182);
             this.guidTextBox.Name = "guidTextBox";
@@ -253,7 +253,7 @@ namespace WeldaTec
             // 
             // guidOrdenanteTextBox
             // 
-            this.guidOrdenanteTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosBindingSource, "GuidOrdenante", true));
+            this.guidOrdenanteTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.rConceptosBindingSource, "GuidOrdenante", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidOrdenanteTextBox.Enabled = false;
             this.guidOrdenanteTextBox.Location = new System.Drawing.Point(0, 204);
             this.guidOrdenanteTextBox.Name = "guidOrdenanteTextBox";

@@ -13,6 +13,7 @@ namespace WeldaTec
         private DataGridView lista;
         private Button Aceptar;
         private Button Cancelar;
+        private DataRow elegida;
 
         public Elegir()
         {
@@ -28,9 +29,7 @@ namespace WeldaTec
             {
                 f.Text = titulo;
                 f.lista.DataSource = tabla;
-                if (f.ShowDialog(owner) != DialogResult.OK || f.lista.CurrentRow == null)
-                    return null;
-                return ((DataRowView)f.lista.CurrentRow.DataBoundItem).Row;
+                return f.ShowDialog(owner) == DialogResult.OK ? f.elegida : null;
             }
         }
 
@@ -38,6 +37,12 @@ namespace WeldaTec
         {
             foreach (DataGridViewColumn c in lista.Columns)
                 c.Visible = c.ValueType != typeof(Guid);
+        }
+
+        private void Aceptar_Click(object sender, EventArgs e)
+        {
+            if (lista.CurrentRow != null)
+                elegida = ((DataRowView)lista.CurrentRow.DataBoundItem).Row;
         }
 
         private void lista_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -84,6 +89,7 @@ namespace WeldaTec
             this.Aceptar.Size = new System.Drawing.Size(75, 28);
             this.Aceptar.TabIndex = 1;
             this.Aceptar.Text = "Aceptar";
+            this.Aceptar.Click += new System.EventHandler(this.Aceptar_Click);
             // 
             // Cancelar
             // 

@@ -144,7 +144,7 @@ namespace WeldaTec
             // 
             // tipoEvaluacionComboBox
             // 
-            this.tipoEvaluacionComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.gruposEvaluacionesBindingSource, "TipoEvaluacion", true));
+            this.tipoEvaluacionComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.gruposEvaluacionesBindingSource, "TipoEvaluacion", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tipoEvaluacionComboBox.DataSource = this.sysTiposEvaluacionBindingSource;
             this.tipoEvaluacionComboBox.DisplayMember = "Descripcion";
             this.tipoEvaluacionComboBox.FormattingEnabled = true;
@@ -173,8 +173,8 @@ namespace WeldaTec
             // 
             this.usaRecuperaciónCheckBox.Checked = true;
             this.usaRecuperaciónCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.usaRecuperaciónCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.gruposEvaluacionesBindingSource, "UsaRecuperación", true));
-            this.usaRecuperaciónCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.gruposEvaluacionesBindingSource, "UsaRecuperación", true));
+            this.usaRecuperaciónCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.gruposEvaluacionesBindingSource, "UsaRecuperación", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.usaRecuperaciónCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.gruposEvaluacionesBindingSource, "UsaRecuperación", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.usaRecuperaciónCheckBox.Location = new System.Drawing.Point(117, 121);
             this.usaRecuperaciónCheckBox.Name = "usaRecuperaciónCheckBox";
             this.usaRecuperaciónCheckBox.Size = new System.Drawing.Size(25, 24);
@@ -192,7 +192,7 @@ namespace WeldaTec
             // 
             // evaluacionTextBox
             // 
-            this.evaluacionTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.gruposEvaluacionesBindingSource, "Evaluacion", true));
+            this.evaluacionTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.gruposEvaluacionesBindingSource, "Evaluacion", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.evaluacionTextBox.Enabled = false;
             this.evaluacionTextBox.Location = new System.Drawing.Point(117, 13);
             this.evaluacionTextBox.Name = "evaluacionTextBox";
@@ -203,8 +203,8 @@ namespace WeldaTec
             // 
             this.abiertaCheckBox.Checked = true;
             this.abiertaCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.abiertaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.gruposEvaluacionesBindingSource, "Abierta", true));
-            this.abiertaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.gruposEvaluacionesBindingSource, "Abierta", true));
+            this.abiertaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.gruposEvaluacionesBindingSource, "Abierta", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.abiertaCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.gruposEvaluacionesBindingSource, "Abierta", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.abiertaCheckBox.Location = new System.Drawing.Point(117, 66);
             this.abiertaCheckBox.Name = "abiertaCheckBox";
             this.abiertaCheckBox.Size = new System.Drawing.Size(25, 24);
@@ -227,7 +227,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.gruposEvaluacionesBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.gruposEvaluacionesBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Location = new System.Drawing.Point(118, 325);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(200, 20);
@@ -235,7 +235,7 @@ namespace WeldaTec
             // 
             // guidGrupoTextBox
             // 
-            this.guidGrupoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.gruposEvaluacionesBindingSource, "GuidGrupo", true));
+            this.guidGrupoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.gruposEvaluacionesBindingSource, "GuidGrupo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidGrupoTextBox.Location = new System.Drawing.Point(118, 351);
             this.guidGrupoTextBox.Name = "guidGrupoTextBox";
             this.guidGrupoTextBox.Size = new System.Drawing.Size(200, 20);

@@ -195,14 +195,14 @@ namespace WeldaTec
             // 
             this.sesionesComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.matriculasMateriasIncidenciasBindingSource, "Hora", true));
             this.sesionesComboBox1.DataSource = this.sesionesBindingSource;
-            this.sesionesComboBox1.DisplayMember = "Turno";
+            this.sesionesComboBox1.DisplayMember = "HoraInicio";
             this.sesionesComboBox1.FormatString = "t";
             this.sesionesComboBox1.FormattingEnabled = true;
             this.sesionesComboBox1.Location = new System.Drawing.Point(158, 75);
             this.sesionesComboBox1.Name = "sesionesComboBox1";
             this.sesionesComboBox1.Size = new System.Drawing.Size(92, 21);
             this.sesionesComboBox1.TabIndex = 127;
-            this.sesionesComboBox1.ValueMember = "Sesion";
+            this.sesionesComboBox1.ValueMember = "HoraInicio";
             // 
             // sesionesBindingSource
             // 
@@ -229,7 +229,7 @@ namespace WeldaTec
             // 
             // guidTextBox
             // 
-            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.matriculasMateriasIncidenciasBindingSource, "Guid", true));
+            this.guidTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.matriculasMateriasIncidenciasBindingSource, "Guid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidTextBox.Location = new System.Drawing.Point(418, 19);
             this.guidTextBox.Name = "guidTextBox";
             this.guidTextBox.Size = new System.Drawing.Size(100, 20);
@@ -237,7 +237,7 @@ namespace WeldaTec
             // 
             // guidMatriculaMateriaTextBox
             // 
-            this.guidMatriculaMateriaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.matriculasMateriasIncidenciasBindingSource, "GuidMatriculaMateria", true));
+            this.guidMatriculaMateriaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.matriculasMateriasIncidenciasBindingSource, "GuidMatriculaMateria", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.guidMatriculaMateriaTextBox.Location = new System.Drawing.Point(418, 45);
             this.guidMatriculaMateriaTextBox.Name = "guidMatriculaMateriaTextBox";
             this.guidMatriculaMateriaTextBox.Size = new System.Drawing.Size(100, 20);

@@ -176,13 +176,13 @@ namespace WeldaTec {
 						// 
 						this.sesionesComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.matriculasMateriasIncidenciasBindingSource, "Hora", true));
 						this.sesionesComboBox.DataSource = this.sesionesBindingSource;
-						this.sesionesComboBox.DisplayMember = "Turno";
+						this.sesionesComboBox.DisplayMember = "HoraInicio";
 						this.sesionesComboBox.FormattingEnabled = true;
 						this.sesionesComboBox.Location = new System.Drawing.Point(172, 40);
 						this.sesionesComboBox.Name = "sesionesComboBox";
 						this.sesionesComboBox.Size = new System.Drawing.Size(94, 21);
 						this.sesionesComboBox.TabIndex = 123;
-						this.sesionesComboBox.ValueMember = "Sesion";
+						this.sesionesComboBox.ValueMember = "HoraInicio";
 						// 
 						// sesionesBindingSource
 						// 
