@@ -98,7 +98,7 @@ namespace WeldaTec.Tests
 
         /// <summary>
         /// A small school: year 2012, group 1A of study ESO with two evaluations, subjects MAT and
-        /// LEN (teacher profesor), two pupils enrolled (Ana 1, Luis 2) with grade "-" everywhere,
+        /// LEN (teacher profesor; ESO also has ING), two pupils enrolled (Ana 1, Luis 2) with grade "-" everywhere,
         /// the grade scale -, 5, 10, SB.
         /// </summary>
         protected void Datos()
@@ -107,8 +107,13 @@ namespace WeldaTec.Tests
             Sql("INSERT INTO Estudios (Estudio, Etapa, Orden, Descripcion, UsaRamaEspecialidadEnGrupo, CursoFijo, MaxNroCursos) VALUES ('ESO', 'SEC', 1, 'Secundaria', 0, 0, 4)");
             foreach (string n in new[] { "-", "5", "10", "SB" })
                 Sql("INSERT INTO EstudiosNotas VALUES ('ESO', ?)", n);
-            Sql("INSERT INTO Materias (Materia, Descripcion) VALUES ('MAT', 'Matemáticas')");
-            Sql("INSERT INTO Materias (Materia, Descripcion) VALUES ('LEN', 'Lengua')");
+            Sql("INSERT INTO Ramas (Estudio, Rama, Descripcion) VALUES ('ESO', 'ESO', 'Secundaria')");
+            Sql("INSERT INTO Especialidades (Estudio, Rama, Especialidad, Descripcion) VALUES ('ESO', 'ESO', 'ESO', 'Secundaria')");
+            foreach (string[] m in new[] { new[] { "MAT", "Matemáticas" }, new[] { "LEN", "Lengua" }, new[] { "ING", "Inglés" } })
+            {
+                Sql("INSERT INTO Materias (Materia, Descripcion) VALUES (?, ?)", m[0], m[1]);
+                Sql("INSERT INTO EstudiosMaterias VALUES ('ESO', 'ESO', 'ESO', ?)", m[0]);
+            }
             Sql("INSERT INTO Empleados (Guid, ApellidosNombre, EsProfesor) VALUES (?, 'Pérez, Pedro', 1)", profesor);
             Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 1, '1A', 'Primero A')", grupo);
             for (int ev = 1; ev <= 2; ev++)
@@ -142,7 +147,7 @@ namespace WeldaTec.Tests
         }
 
         /// <summary>Clicks the quick-grade button with that text.</summary>
-        protected static void Boton(Form f, string nota)
+        protected static void Boton(Control f, string nota)
         {
             f.Controls.OfType<Button>().First(b => b.Name.StartsWith("btn") && b.Visible && b.Text == nota).PerformClick();
         }

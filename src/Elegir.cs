@@ -13,7 +13,8 @@ namespace WeldaTec
         private DataGridView lista;
         private Button Aceptar;
         private Button Cancelar;
-        private DataRow elegida;
+        /// <summary>Las filas elegidas al aceptar: la actual o, con varias, las seleccionadas.</summary>
+        protected System.Collections.Generic.List<DataRow> elegidas = new System.Collections.Generic.List<DataRow>();
 
         public Elegir()
         {
@@ -27,10 +28,17 @@ namespace WeldaTec
         {
             using (Elegir f = new Elegir())
             {
-                f.Text = titulo;
-                f.lista.DataSource = tabla;
-                return f.ShowDialog(owner) == DialogResult.OK ? f.elegida : null;
+                f.Mostrar(titulo, tabla, false);
+                return f.ShowDialog(owner) == DialogResult.OK && f.elegidas.Count > 0 ? f.elegidas[0] : null;
             }
+        }
+
+        /// <summary>Muestra las filas de la tabla; con varias, se pueden elegir varias a la vez.</summary>
+        protected void Mostrar(string titulo, DataTable tabla, bool varias)
+        {
+            Text = titulo;
+            lista.MultiSelect = varias;
+            lista.DataSource = tabla;
         }
 
         private void lista_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -41,8 +49,18 @@ namespace WeldaTec
 
         private void Aceptar_Click(object sender, EventArgs e)
         {
-            if (lista.CurrentRow != null)
-                elegida = ((DataRowView)lista.CurrentRow.DataBoundItem).Row;
+            elegidas.Clear();
+            if (lista.MultiSelect)
+                foreach (DataGridViewRow fila in lista.SelectedRows)
+                    elegidas.Add(((DataRowView)fila.DataBoundItem).Row);
+            else if (lista.CurrentRow != null)
+                elegidas.Add(((DataRowView)lista.CurrentRow.DataBoundItem).Row);
+            Aceptado();
+        }
+
+        /// <summary>Lo que hace un formulario derivado con las filas elegidas al aceptar.</summary>
+        protected virtual void Aceptado()
+        {
         }
 
         private void lista_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -30,6 +30,7 @@ namespace WeldaTec
             this.notasTopMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.alumnadoTopMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.centroMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.gruposMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.camposMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.empleadosFiltrarMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.notasAlumnoMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -75,6 +76,7 @@ namespace WeldaTec
             // 
             this.centroTopMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.centroMenu,
+            this.gruposMenu,
             this.camposMenu,
             this.empleadosFiltrarMenu});
             this.centroTopMenu.Name = "centroTopMenu";
@@ -85,6 +87,12 @@ namespace WeldaTec
             this.centroMenu.Name = "centroMenu";
             this.centroMenu.Text = "Centro";
             this.centroMenu.Click += new System.EventHandler(this.centroMenu_Click);
+            // 
+            // gruposMenu
+            // 
+            this.gruposMenu.Name = "gruposMenu";
+            this.gruposMenu.Text = "Grupos";
+            this.gruposMenu.Click += new System.EventHandler(this.gruposMenu_Click);
             // 
             // camposMenu
             // 
@@ -208,6 +216,7 @@ namespace WeldaTec
         private System.Windows.Forms.ToolStripMenuItem notasTopMenu;
         private System.Windows.Forms.ToolStripMenuItem alumnadoTopMenu;
         private System.Windows.Forms.ToolStripMenuItem centroMenu;
+        private System.Windows.Forms.ToolStripMenuItem gruposMenu;
         private System.Windows.Forms.ToolStripMenuItem camposMenu;
         private System.Windows.Forms.ToolStripMenuItem empleadosFiltrarMenu;
         private System.Windows.Forms.ToolStripMenuItem notasAlumnoMenu;

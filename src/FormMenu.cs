@@ -53,6 +53,11 @@ namespace WeldaTec
             Abrir(new Centro());
         }
 
+        private void gruposMenu_Click(object sender, EventArgs e)
+        {
+            // Grupos waits for GruposListados (issue 11).
+        }
+
         private void camposMenu_Click(object sender, EventArgs e)
         {
             Abrir(new AlumnosCentrosCampos());

@@ -271,7 +271,9 @@ namespace WeldaTec
             if (Validar())
             {
                 gruposBindingSource.AddNew();
-                guidTextBox.Text = Guid.NewGuid().ToString();
+                // The new row is the last one; Mono's AddNew leaves the position where it was.
+                gruposBindingSource.MoveLast();
+                guidTextBox.Text = System.Guid.NewGuid().ToString();
                 cursoEscolar.Text = global.cursoEscolar;
                 cEstudio.Enabled = true;
                 // The group code stays read-only until a study is picked, where
@@ -400,7 +402,7 @@ namespace WeldaTec
 
                 // The prompt appears when at least one of the three tables has modified rows. A No
                 // or Cancel answer leaves those edits pending, and v stays true.
-                if (v && (this.weldatecDataSet.Matriculas.GetChanges(DataRowState.Modified) != null || this.weldatecDataSet.NotasDeGrupoMateria.GetChanges(DataRowState.Modified) != null) || this.weldatecDataSet.MatriculasMateriaDeGrupo.GetChanges(DataRowState.Modified) != null)
+                if (v && (this.weldatecDataSet.Matriculas.GetChanges(DataRowState.Modified) != null || this.weldatecDataSet.NotasDeGrupoMateria.GetChanges(DataRowState.Modified) != null || this.weldatecDataSet.MatriculasMateriaDeGrupo.GetChanges(DataRowState.Modified) != null))
                 {
                     DialogResult Result;
                     Result = MessageBox.Show("¿Guardar cambios realizados en este grupo?", this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
@@ -433,6 +435,7 @@ namespace WeldaTec
             catch (Exception E)
             {
                 MessageBox.Show(E.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                v = false;
             }
             return v;
         }
@@ -537,7 +540,7 @@ namespace WeldaTec
                     weldatecDataSet.GruposMateriasRow gruposMateriasRow = (weldatecDataSet.GruposMateriasRow)currentRow.Row;
                     // The new evaluation is inserted for each subject of the group, using the same
                     // evaluation number.
-                    gruposMateriasEvaluacionesTableAdapter.Insert(Guid.NewGuid(), gruposMateriasRow.Guid, evaluacion, true);
+                    gruposMateriasEvaluacionesTableAdapter.Insert(System.Guid.NewGuid(), gruposMateriasRow.Guid, evaluacion, true);
                     gruposMateriasBindingSource.MoveNext();
                 }
 
@@ -548,7 +551,7 @@ namespace WeldaTec
                     weldatecDataSet.MatriculasMateriaDeGrupoRow matriculasMateriaDeGrupoRow = (weldatecDataSet.MatriculasMateriaDeGrupoRow)currentRow.Row;
                     // Each enrolled subject also gets a row for the new evaluation, with "-" in
                     // both grade fields.
-                    matriculasMateriasEvaluacionesTableAdapter.Insert(Guid.NewGuid(), matriculasMateriaDeGrupoRow.Guid, evaluacion,"-","-");
+                    matriculasMateriasEvaluacionesTableAdapter.Insert(System.Guid.NewGuid(), matriculasMateriaDeGrupoRow.Guid, evaluacion,"-","-");
                     matriculasMateriaDeGrupoBindingSource.MoveNext();
                 }
 
@@ -592,15 +595,21 @@ namespace WeldaTec
                     gruposMateriasBindingSource.MoveNext();
                 }
 
-                // This loop uses matriculasMateriasBindingSource, unlike the
-                // MatriculasMateriaDeGrupo source used when adding.
-                matriculasMateriasBindingSource.MoveFirst();
-                for (int i = 0; i < matriculasMateriasBindingSource.Count; i++)
+                // The subjects of each enrolment of the group are loaded into
+                // matriculasMateriasBindingSource in turn, and their grades are removed.
+                matriculasBindingSource.MoveFirst();
+                for (int j = 0; j < matriculasBindingSource.Count; j++)
                 {
-                    currentRow = (DataRowView)this.matriculasMateriasBindingSource.Current;
-                    weldatecDataSet.MatriculasMateriasRow matriculasMateriasRow = (weldatecDataSet.MatriculasMateriasRow)currentRow.Row;
-                    matriculasMateriasEvaluacionesTableAdapter.DeleteByGuidMatriculaMateriaEvaluacion(matriculasMateriasRow.Guid, evaluacion);
-                    matriculasMateriasBindingSource.MoveNext();
+                    matriculasMateriasTableAdapter.FillByGuidMatricula(this.weldatecDataSet.MatriculasMaterias, ((weldatecDataSet.MatriculasRow)((DataRowView)matriculasBindingSource.Current).Row).Guid);
+                    matriculasMateriasBindingSource.MoveFirst();
+                    for (int i = 0; i < matriculasMateriasBindingSource.Count; i++)
+                    {
+                        currentRow = (DataRowView)this.matriculasMateriasBindingSource.Current;
+                        weldatecDataSet.MatriculasMateriasRow matriculasMateriasRow = (weldatecDataSet.MatriculasMateriasRow)currentRow.Row;
+                        matriculasMateriasEvaluacionesTableAdapter.DeleteByGuidMatriculaMateriaEvaluacion(matriculasMateriasRow.Guid, evaluacion);
+                        matriculasMateriasBindingSource.MoveNext();
+                    }
+                    matriculasBindingSource.MoveNext();
                 }
                 gruposEvaluacionesTableAdapter.Fill(this.weldatecDataSet.GruposEvaluaciones);
                 gruposMateriasEvaluacionesTableAdapter.Fill(this.weldatecDataSet.GruposMateriasEvaluaciones);
@@ -641,7 +650,7 @@ namespace WeldaTec
                     foreach (weldatecDataSet.MateriasRow row in action.SelectedMaterias)
                     {
                         //actualizar tb gruposMaterias, gruposMateriasEvaluaciones, matriculasMaterias y matriculasMateriasEvaluaciones
-                        Guid g = Guid.NewGuid();
+                        Guid g = System.Guid.NewGuid();
                         gruposMateriasTableAdapter.Insert(g, new Guid(guidTextBox.Text), row.Materia, 0, true, null, null, null);
                         // Evaluations are numbered 1 to Count here, e.g. three evaluations give 1,
                         // 2, 3; this relies on the numbers being consecutive from 1.
@@ -649,20 +658,20 @@ namespace WeldaTec
                         {
                             numeroCurso = i;
                             numeroCurso++;
-                            gruposMateriasEvaluacionesTableAdapter.Insert(Guid.NewGuid(), g, numeroCurso, true);
+                            gruposMateriasEvaluacionesTableAdapter.Insert(System.Guid.NewGuid(), g, numeroCurso, true);
                         }
                         matriculasBindingSource.MoveFirst();
                         for (int i = 0; i < matriculasBindingSource.Count; i++)
                         {
                             DataRowView currentRow = (DataRowView)this.matriculasBindingSource.Current;
                             weldatecDataSet.MatriculasRow matriculasRow = (weldatecDataSet.MatriculasRow)currentRow.Row;
-                            Guid gmat=Guid.NewGuid();
+                            Guid gmat=System.Guid.NewGuid();
                             matriculasMateriasTableAdapter.Insert(gmat, matriculasRow.Guid, row.Materia, 0);
                             for (byte j = 0; j < gruposEvaluacionesBindingSource.Count; j++)
                             {
                                 numeroCurso = j;
                                 numeroCurso++;
-                                matriculasMateriasEvaluacionesTableAdapter.Insert(Guid.NewGuid(), gmat, numeroCurso, "-","-");
+                                matriculasMateriasEvaluacionesTableAdapter.Insert(System.Guid.NewGuid(), gmat, numeroCurso, "-","-");
                             }
                             matriculasBindingSource.MoveNext();
                         }

@@ -1,3 +1,5 @@
+using WeldaTec.weldatecDataSetTableAdapters;
+
 namespace WeldaTec
 {
     #region "Class Grupos" 
@@ -184,12 +186,36 @@ namespace WeldaTec
         {
         }
 
+        /// <summary>
+        /// Adds an incident to the enrolment selected in the enrolments grid (cell 0 its Guid,
+        /// cell 3 the name), then reloads the incidents.
+        /// </summary>
         private void AñadirIncidencia_Click(object sender, System.EventArgs e)
         {
+            if (matriculasDataGridView.CurrentRow == null)
+                return;
+            AlumnosIncidencias action = new AlumnosIncidencias();
+            action.guidMatricula = (System.Guid)matriculasDataGridView.CurrentRow.Cells[0].Value;
+            action.alumno = matriculasDataGridView.CurrentRow.Cells[3].Value.ToString();
+            action.ShowDialog();
+            VerAlumnos();
         }
 
+        /// <summary>
+        /// Deletes the incident selected in the incidents grid (cell 0 its Guid), then reloads them.
+        /// </summary>
         private void BorrarIncidencia_Click(object sender, System.EventArgs e)
         {
+            if (incidenciasGrupoDataGridView.CurrentRow == null)
+                return;
+            if (System.Windows.Forms.MessageBox.Show("¿Borrar?", this.Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.Yes)
+                return;
+            MatriculasMateriasIncidenciasTableAdapter incidencias = new MatriculasMateriasIncidenciasTableAdapter();
+            incidencias.FillByGuid(this.weldatecDataSet.MatriculasMateriasIncidencias, (System.Guid)incidenciasGrupoDataGridView.CurrentRow.Cells[0].Value);
+            foreach (System.Data.DataRow row in this.weldatecDataSet.MatriculasMateriasIncidencias.Select())
+                row.Delete();
+            incidencias.Update(this.weldatecDataSet.MatriculasMateriasIncidencias);
+            VerAlumnos();
         }
 
         private void gruposMateriasBindingSource_CurrentChanged(object sender, System.EventArgs e)

@@ -64,6 +64,8 @@ namespace WeldaTec
             // the new row.
             gruposEvaluacionesTableAdapter.Fill(weldatecDataSet.GruposEvaluaciones);
             gruposEvaluacionesBindingSource.AddNew();
+            // The new row is the last one; Mono's AddNew leaves the position where it was.
+            gruposEvaluacionesBindingSource.MoveLast();
             // These values go through the bindings into the row just added.
             guidTextBox.Text = Guid.NewGuid().ToString();
             guidGrupoTextBox.Text = _guidGrupo;

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Globalization;
 using System.IO;
 using System.Data.OleDb;
 using System.Windows.Forms;
@@ -26,7 +24,7 @@ namespace WeldaTec
         /// </summary>
         internal static FormMenu Arrancar()
         {
-            TypeDescriptor.AddAttributes(typeof(DBNull), new TypeConverterAttribute(typeof(ConvertidorDBNull)));
+            Enlaces.Preparar();
             Global global = Global.Crear();
             global.cursoEscolar = global.leeRegistro("CursoEscolar", global.cursoEscolar);
             CrearBaseDatos();
@@ -54,25 +52,6 @@ namespace WeldaTec
             {
                 cnn.Close();
             }
-        }
-    }
-
-    /// <summary>
-    /// Mono's Binding shows a DBNull value through DBNull's TypeConverter, which can't make an
-    /// Image or any other object of it, and a failed one leaves the form's other fields empty
-    /// (a school with no logo in Centro). This one gives null, which the controls show as empty,
-    /// as .NET's Binding does.
-    /// </summary>
-    class ConvertidorDBNull : TypeConverter
-    {
-        public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
-        {
-            return !destinationType.IsValueType;
-        }
-
-        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
-        {
-            return null;
         }
     }
 }

@@ -78,17 +78,53 @@ namespace WeldaTec.weldatecDataSetTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[1];
+            this._commandCollection = new OleDbCommand[2];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT [Materia], [Descripcion], [Reducido], [Descripcion2], [Reducido2], [CodigoOficial] FROM Materias ORDER BY Materia";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Materias.[Materia], Materias.[Descripcion], Materias.[Reducido], Materias.[Descripcion2], Materias.[Reducido2], Materias.[CodigoOficial] FROM Materias INNER JOIN EstudiosMaterias ON Materias.Materia = EstudiosMaterias.Materia WHERE (EstudiosMaterias.Estudio = ?) AND (EstudiosMaterias.Rama = ?) AND (EstudiosMaterias.Especialidad = ?) ORDER BY Materias.Materia";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Estudio", OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Rama", OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new OleDbParameter("Especialidad", OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(weldatecDataSet.MateriasDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByEstudioRamaEspecialidad(weldatecDataSet.MateriasDataTable dataTable, string Estudio, string Rama, string Especialidad) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((Estudio == null)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(Estudio));
+            }
+            if ((Rama == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(Rama));
+            }
+            if ((Especialidad == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Especialidad));
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

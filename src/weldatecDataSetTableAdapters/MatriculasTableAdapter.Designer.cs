@@ -152,7 +152,7 @@ namespace WeldaTec.weldatecDataSetTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new OleDbCommand[4];
+            this._commandCollection = new OleDbCommand[5];
             this._commandCollection[0] = new OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Matriculas.[Guid], Matriculas.[GuidAlumno], Matriculas.[CursoEscolar], Matriculas.[Estudio], Matriculas.[Rama], Matriculas.[Especialidad], Matriculas.[Modalidad], Matriculas.[Curso], Matriculas.[Grupo], Matriculas.[OrdenEnGrupo], Matriculas.[TipoMatricula], Matriculas.[Turno], Matriculas.[RepiteCurso], Matriculas.[FechaMatricula], Matriculas.[EstadoMatricula], Matriculas.[FechaEstado], Matriculas.[CentroProcedencia], Matriculas.[EstudiosAportados], Matriculas.[Promocion1], Matriculas.[NroSuspensos1], Matriculas.[Promocion2], Matriculas.[NroSuspensos2], Matriculas.[Promocion3], Matriculas.[NroSuspensos3], Matriculas.[Promocion4], Matriculas.[NroSuspensos4], Matriculas.[EvPromocion], Matriculas.[MediaCurso], Matriculas.[MH], Matriculas.[FechaSuperacionObjetivos], Alumnos.ApellidosNombre, format(Matriculas.OrdenEnGrupo,'00') & ' ' & Alumnos.ApellidosNombre AS nApellidosNombre, Estudios.Etapa FROM (Matriculas LEFT JOIN Alumnos ON Matriculas.GuidAlumno = Alumnos.[Guid]) LEFT JOIN Estudios ON Matriculas.Estudio = Estudios.Estudio WHERE (Matriculas.CursoEscolar = ?) AND (Matriculas.Grupo = ?) ORDER BY Matriculas.OrdenEnGrupo";
@@ -173,9 +173,15 @@ namespace WeldaTec.weldatecDataSetTableAdapters {
             this._commandCollection[2].Parameters.Add(new OleDbParameter("Guid", OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[3] = new OleDbCommand();
             this._commandCollection[3].Connection = this.Connection;
-            this._commandCollection[3].CommandText = "DELETE FROM Matriculas WHERE ([Guid] = ?)";
+            this._commandCollection[3].CommandText = "SELECT Matriculas.[Guid], Matriculas.[GuidAlumno], Matriculas.[CursoEscolar], Matriculas.[Estudio], Matriculas.[Rama], Matriculas.[Especialidad], Matriculas.[Modalidad], Matriculas.[Curso], Matriculas.[Grupo], Matriculas.[OrdenEnGrupo], Matriculas.[TipoMatricula], Matriculas.[Turno], Matriculas.[RepiteCurso], Matriculas.[FechaMatricula], Matriculas.[EstadoMatricula], Matriculas.[FechaEstado], Matriculas.[CentroProcedencia], Matriculas.[EstudiosAportados], Matriculas.[Promocion1], Matriculas.[NroSuspensos1], Matriculas.[Promocion2], Matriculas.[NroSuspensos2], Matriculas.[Promocion3], Matriculas.[NroSuspensos3], Matriculas.[Promocion4], Matriculas.[NroSuspensos4], Matriculas.[EvPromocion], Matriculas.[MediaCurso], Matriculas.[MH], Matriculas.[FechaSuperacionObjetivos], Alumnos.ApellidosNombre, format(Matriculas.OrdenEnGrupo,'00') & ' ' & Alumnos.ApellidosNombre AS nApellidosNombre, Estudios.Etapa FROM (Matriculas LEFT JOIN Alumnos ON Matriculas.GuidAlumno = Alumnos.[Guid]) LEFT JOIN Estudios ON Matriculas.Estudio = Estudios.Estudio WHERE (Matriculas.CursoEscolar = ?) AND (Matriculas.GuidAlumno = ?)";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[3].Parameters.Add(new OleDbParameter("Guid", OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Guid", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[3].Parameters.Add(new OleDbParameter("CursoEscolar", OleDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[3].Parameters.Add(new OleDbParameter("GuidAlumno", OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[4] = new OleDbCommand();
+            this._commandCollection[4].Connection = this.Connection;
+            this._commandCollection[4].CommandText = "DELETE FROM Matriculas WHERE ([Guid] = ?)";
+            this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[4].Parameters.Add(new OleDbParameter("Guid", OleDbType.Guid, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Guid", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -238,6 +244,19 @@ namespace WeldaTec.weldatecDataSetTableAdapters {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByCursoEscolarGuidAlumno(weldatecDataSet.MatriculasDataTable dataTable, short CursoEscolar, System.Guid GuidAlumno) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((short)(CursoEscolar));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((System.Guid)(GuidAlumno));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Update(weldatecDataSet.MatriculasDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
@@ -245,7 +264,7 @@ namespace WeldaTec.weldatecDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
         public virtual int DeleteByGuid(System.Guid Guid) {
-            OleDbCommand command = this.CommandCollection[3];
+            OleDbCommand command = this.CommandCollection[4];
             command.Parameters[0].Value = ((System.Guid)(Guid));
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
