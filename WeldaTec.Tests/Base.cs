@@ -33,6 +33,7 @@ namespace WeldaTec.Tests
             Directory.CreateDirectory(carpeta);
             Environment.CurrentDirectory = carpeta;
             Global.Crear().cursoEscolar = "2012";
+            Global.Crear().startPath = carpeta;
         }
 
         protected string Archivo { get { return Path.Combine(carpeta, "weldatec.mdb"); } }
@@ -70,13 +71,15 @@ namespace WeldaTec.Tests
         /// <summary>The first exception raised inside a dialog; Menu and Pulsar throw it.</summary>
         protected static Exception fallo;
 
+        private static readonly System.Collections.Generic.List<EventHandler> pendientes = new System.Collections.Generic.List<EventHandler>();
+
         protected static void AlAbrir<T>(Action<T> accion) where T : Form
         {
             EventHandler h = null;
             h = (s, e) =>
             {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (f == null || !f.Visible)
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null)
                     return;
                 Application.Idle -= h;
                 try
@@ -89,6 +92,7 @@ namespace WeldaTec.Tests
                     f.Close();
                 }
             };
+            pendientes.Add(h);
             Application.Idle += h;
         }
 
@@ -106,7 +110,10 @@ namespace WeldaTec.Tests
             Program.CrearBaseDatos();
             Sql("INSERT INTO Estudios (Estudio, Etapa, Orden, Descripcion, UsaRamaEspecialidadEnGrupo, CursoFijo, MaxNroCursos) VALUES ('ESO', 'SEC', 1, 'Secundaria', 0, 0, 4)");
             foreach (string n in new[] { "-", "5", "10", "SB" })
+            {
                 Sql("INSERT INTO EstudiosNotas VALUES ('ESO', ?)", n);
+                Sql("INSERT INTO Notas (Nota, Descripcion, Valor, Suspende) VALUES (?, ?, 0, 0)", n, "Nota " + n);
+            }
             Sql("INSERT INTO Ramas (Estudio, Rama, Descripcion) VALUES ('ESO', 'ESO', 'Secundaria')");
             Sql("INSERT INTO Especialidades (Estudio, Rama, Especialidad, Descripcion) VALUES ('ESO', 'ESO', 'ESO', 'Secundaria')");
             foreach (string[] m in new[] { new[] { "MAT", "Matemáticas" }, new[] { "LEN", "Lengua" }, new[] { "ING", "Inglés" } })
@@ -122,7 +129,7 @@ namespace WeldaTec.Tests
             for (int a = 0; a < 2; a++)
             {
                 Sql("INSERT INTO Alumnos (Guid, ApellidosNombre) VALUES (?, ?)", alumno[a], nombres[a]);
-                Sql("INSERT INTO Matriculas (Guid, GuidAlumno, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, OrdenEnGrupo) VALUES (?, ?, 2012, 'ESO', 'ESO', 'ESO', 1, '1A', ?)", matricula[a], alumno[a], a + 1);
+                Sql("INSERT INTO Matriculas (Guid, GuidAlumno, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, OrdenEnGrupo, TipoMatricula, Turno, EstadoMatricula) VALUES (?, ?, 2012, 'ESO', 'ESO', 'ESO', 1, '1A', ?, 'O', 'M', 'A')", matricula[a], alumno[a], a + 1);
             }
             foreach (string m in new[] { "MAT", "LEN" })
             {
@@ -138,6 +145,18 @@ namespace WeldaTec.Tests
                         Sql("INSERT INTO MatriculasMateriasEvaluaciones (Guid, GuidMatriculaMateria, Evaluacion, Nota, NotaRecuperacion) VALUES (?, ?, ?, '-', '-')", Guid.NewGuid(), mm, ev);
                 }
             }
+        }
+
+        /// <summary>Gives each pupil a father (relation 0) and a mother (1), as the listings need.</summary>
+        protected void Padres()
+        {
+            for (int a = 0; a < 2; a++)
+                for (int r = 0; r < 2; r++)
+                {
+                    Guid familiar = Guid.NewGuid();
+                    Sql("INSERT INTO Familiares (Guid, ApellidosNombre) VALUES (?, ?)", familiar, (r == 0 ? "Padre " : "Madre ") + a);
+                    Sql("INSERT INTO AlumnosFamiliares (Guid, GuidAlumno, GuidFamiliar, Relacion) VALUES (?, ?, ?, ?)", Guid.NewGuid(), alumno[a], familiar, r);
+                }
         }
 
         /// <summary>The stored grade (Nota or NotaRecuperacion) of pupil a (0, 1) in a subject and evaluation.</summary>
@@ -259,6 +278,9 @@ namespace WeldaTec.Tests
         public virtual void Dispose()
         {
             reloj.Dispose();
+            foreach (EventHandler h in pendientes)
+                Application.Idle -= h;
+            pendientes.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Environment.CurrentDirectory = anterior;

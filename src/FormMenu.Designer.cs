@@ -41,6 +41,20 @@ namespace WeldaTec
             this.incidenciaAñadirMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.incidenciaEditarMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.respuestaMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.listadosTopMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.actividadesListadosMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.auxiliaresListadosMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.expedientesMenu0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.expedientesMenu1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.expedientesMenu2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.incidenciasListadosMenu0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.incidenciasListadosMenu1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.incidenciasListadosMenu2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasListadosMenu0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasListadosMenu1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.notasListadosMenu2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.testListadosMenu0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.testListadosMenu1 = new System.Windows.Forms.ToolStripMenuItem();
             this.barraEstado = new System.Windows.Forms.StatusStrip();
             this.estado = new System.Windows.Forms.ToolStripStatusLabel();
             this.menu.SuspendLayout();
@@ -53,7 +67,8 @@ namespace WeldaTec
             this.archivoMenu,
             this.centroTopMenu,
             this.notasTopMenu,
-            this.alumnadoTopMenu});
+            this.alumnadoTopMenu,
+            this.listadosTopMenu});
             this.menu.Location = new System.Drawing.Point(0, 0);
             this.menu.Name = "menu";
             this.menu.Size = new System.Drawing.Size(784, 24);
@@ -174,6 +189,114 @@ namespace WeldaTec
             this.respuestaMenu.Text = "Respuestas de test";
             this.respuestaMenu.Click += new System.EventHandler(this.respuestaMenu_Click);
             // 
+            // listadosTopMenu
+            // 
+            this.listadosTopMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.actividadesListadosMenu,
+            this.auxiliaresListadosMenu,
+            this.expedientesMenu0,
+            this.expedientesMenu1,
+            this.expedientesMenu2,
+            this.incidenciasListadosMenu0,
+            this.incidenciasListadosMenu1,
+            this.incidenciasListadosMenu2,
+            this.notasListadosMenu0,
+            this.notasListadosMenu1,
+            this.notasListadosMenu2,
+            this.testListadosMenu0,
+            this.testListadosMenu1});
+            this.listadosTopMenu.Name = "listadosTopMenu";
+            this.listadosTopMenu.Text = "&Listados";
+            // 
+            // actividadesListadosMenu
+            // 
+            this.actividadesListadosMenu.Name = "actividadesListadosMenu";
+            this.actividadesListadosMenu.Text = "Actividades: alumnado matriculado";
+            this.actividadesListadosMenu.Click += new System.EventHandler(this.actividadesListadosMenu_Click);
+            // 
+            // auxiliaresListadosMenu
+            // 
+            this.auxiliaresListadosMenu.Name = "auxiliaresListadosMenu";
+            this.auxiliaresListadosMenu.Text = "Tablas auxiliares";
+            this.auxiliaresListadosMenu.Click += new System.EventHandler(this.auxiliaresListadosMenu_Click);
+            // 
+            // expedientesMenu0
+            // 
+            this.expedientesMenu0.Name = "expedientesMenu0";
+            this.expedientesMenu0.Tag = 0;
+            this.expedientesMenu0.Text = "Expedientes";
+            this.expedientesMenu0.Click += new System.EventHandler(this.expedientesMenu_Click);
+            // 
+            // expedientesMenu1
+            // 
+            this.expedientesMenu1.Name = "expedientesMenu1";
+            this.expedientesMenu1.Tag = 1;
+            this.expedientesMenu1.Text = "Historiales";
+            this.expedientesMenu1.Click += new System.EventHandler(this.expedientesMenu_Click);
+            // 
+            // expedientesMenu2
+            // 
+            this.expedientesMenu2.Name = "expedientesMenu2";
+            this.expedientesMenu2.Tag = 2;
+            this.expedientesMenu2.Text = "Informes de traslado";
+            this.expedientesMenu2.Click += new System.EventHandler(this.expedientesMenu_Click);
+            // 
+            // incidenciasListadosMenu0
+            // 
+            this.incidenciasListadosMenu0.Name = "incidenciasListadosMenu0";
+            this.incidenciasListadosMenu0.Tag = 0;
+            this.incidenciasListadosMenu0.Text = "Incidencias: informe diario";
+            this.incidenciasListadosMenu0.Click += new System.EventHandler(this.incidenciasListadosMenu_Click);
+            // 
+            // incidenciasListadosMenu1
+            // 
+            this.incidenciasListadosMenu1.Name = "incidenciasListadosMenu1";
+            this.incidenciasListadosMenu1.Tag = 1;
+            this.incidenciasListadosMenu1.Text = "Incidencias: estadísticas";
+            this.incidenciasListadosMenu1.Click += new System.EventHandler(this.incidenciasListadosMenu_Click);
+            // 
+            // incidenciasListadosMenu2
+            // 
+            this.incidenciasListadosMenu2.Name = "incidenciasListadosMenu2";
+            this.incidenciasListadosMenu2.Tag = 2;
+            this.incidenciasListadosMenu2.Text = "Incidencias: boletín";
+            this.incidenciasListadosMenu2.Click += new System.EventHandler(this.incidenciasListadosMenu_Click);
+            // 
+            // notasListadosMenu0
+            // 
+            this.notasListadosMenu0.Name = "notasListadosMenu0";
+            this.notasListadosMenu0.Tag = 0;
+            this.notasListadosMenu0.Text = "Notas: boletín";
+            this.notasListadosMenu0.Click += new System.EventHandler(this.notasListadosMenu_Click);
+            // 
+            // notasListadosMenu1
+            // 
+            this.notasListadosMenu1.Name = "notasListadosMenu1";
+            this.notasListadosMenu1.Tag = 1;
+            this.notasListadosMenu1.Text = "Notas: resumen";
+            this.notasListadosMenu1.Click += new System.EventHandler(this.notasListadosMenu_Click);
+            // 
+            // notasListadosMenu2
+            // 
+            this.notasListadosMenu2.Name = "notasListadosMenu2";
+            this.notasListadosMenu2.Tag = 2;
+            this.notasListadosMenu2.Text = "Notas: estadísticas";
+            this.notasListadosMenu2.Click += new System.EventHandler(this.notasListadosMenu_Click);
+            // 
+            // testListadosMenu0
+            // 
+            this.testListadosMenu0.Name = "testListadosMenu0";
+            this.testListadosMenu0.Tag = 0;
+            this.testListadosMenu0.Text = "Test: hoja de respuestas";
+            this.testListadosMenu0.Click += new System.EventHandler(this.testListadosMenu_Click);
+            // 
+            // testListadosMenu1
+            // 
+            this.testListadosMenu1.Name = "testListadosMenu1";
+            this.testListadosMenu1.Tag = 1;
+            this.testListadosMenu1.Text = "Test: informes";
+            this.testListadosMenu1.Click += new System.EventHandler(this.testListadosMenu_Click);
+            // 
             // barraEstado
             // 
             this.barraEstado.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -227,6 +350,20 @@ namespace WeldaTec
         private System.Windows.Forms.ToolStripMenuItem incidenciaAñadirMenu;
         private System.Windows.Forms.ToolStripMenuItem incidenciaEditarMenu;
         private System.Windows.Forms.ToolStripMenuItem respuestaMenu;
+        private System.Windows.Forms.ToolStripMenuItem listadosTopMenu;
+        private System.Windows.Forms.ToolStripMenuItem actividadesListadosMenu;
+        private System.Windows.Forms.ToolStripMenuItem auxiliaresListadosMenu;
+        private System.Windows.Forms.ToolStripMenuItem expedientesMenu0;
+        private System.Windows.Forms.ToolStripMenuItem expedientesMenu1;
+        private System.Windows.Forms.ToolStripMenuItem expedientesMenu2;
+        private System.Windows.Forms.ToolStripMenuItem incidenciasListadosMenu0;
+        private System.Windows.Forms.ToolStripMenuItem incidenciasListadosMenu1;
+        private System.Windows.Forms.ToolStripMenuItem incidenciasListadosMenu2;
+        private System.Windows.Forms.ToolStripMenuItem notasListadosMenu0;
+        private System.Windows.Forms.ToolStripMenuItem notasListadosMenu1;
+        private System.Windows.Forms.ToolStripMenuItem notasListadosMenu2;
+        private System.Windows.Forms.ToolStripMenuItem testListadosMenu0;
+        private System.Windows.Forms.ToolStripMenuItem testListadosMenu1;
         private System.Windows.Forms.StatusStrip barraEstado;
         private System.Windows.Forms.ToolStripStatusLabel estado;
     }

@@ -55,7 +55,7 @@ namespace WeldaTec
 
         private void gruposMenu_Click(object sender, EventArgs e)
         {
-            // Grupos waits for GruposListados (issue 11).
+            Abrir(new Grupos());
         }
 
         private void camposMenu_Click(object sender, EventArgs e)
@@ -142,6 +142,50 @@ namespace WeldaTec
             f.guid = (Guid)incidencia["Guid"];
             f.alumno = incidencia["ApellidosNombre"].ToString();
             Dialogo(f);
+        }
+
+        /// <summary>El tipo de listado que lleva la entrada del menú en su Tag.</summary>
+        private static int Tipo(object entrada)
+        {
+            return (int)((ToolStripItem)entrada).Tag;
+        }
+
+        private void actividadesListadosMenu_Click(object sender, EventArgs e)
+        {
+            Abrir(new ActividadesListados());
+        }
+
+        private void auxiliaresListadosMenu_Click(object sender, EventArgs e)
+        {
+            Abrir(new AuxiliaresListados());
+        }
+
+        private void expedientesMenu_Click(object sender, EventArgs e)
+        {
+            Expedientes f = new Expedientes();
+            f.tipoListado = Tipo(sender);
+            Abrir(f);
+        }
+
+        private void incidenciasListadosMenu_Click(object sender, EventArgs e)
+        {
+            IncidenciasListados f = new IncidenciasListados();
+            f.tipoListado = Tipo(sender);
+            Abrir(f);
+        }
+
+        private void notasListadosMenu_Click(object sender, EventArgs e)
+        {
+            NotasListados f = new NotasListados();
+            f.tipoListado = Tipo(sender);
+            Abrir(f);
+        }
+
+        private void testListadosMenu_Click(object sender, EventArgs e)
+        {
+            TestListados f = new TestListados();
+            f.tipoListado = Tipo(sender);
+            Abrir(f);
         }
 
         private void respuestaMenu_Click(object sender, EventArgs e)

@@ -145,6 +145,7 @@ namespace WeldaTec
                         }
                         else
                         {
+                        motor.trabajo = Trabajo.Ninguno;
                         motor.descripcionFiltro = "Desde " + dFechaInc.ToString("dd/MM/yyyy") + " Grupo: " + dGrupo + " / "+
                      "Hasta " + hFechaInc.ToString("dd/MM/yyyy") + " Grupo: " + hGrupo;
                         }

@@ -115,9 +115,8 @@ namespace WeldaTec
                 {
                     motor.esquema = Esquemas.Notas_Estadisticas;
                     // The statistics mode is the only one that leaves IsMasterDetail as it stands.
-                    // Trabajo is set only when the box is checked, and nothing here clears it when
-                    // the box is unchecked.
-                    if (chkPorGrupo.Checked)motor.trabajo = Trabajo.PorGrupo;
+                    // Trabajo follows the box, so unchecking it goes back to a single job.
+                    motor.trabajo = chkPorGrupo.Checked ? Trabajo.PorGrupo : Trabajo.Ninguno;
 
                     switch (cModelo.SelectedIndex)
                     {

@@ -111,6 +111,7 @@ namespace WeldaTec
                             motor.tipoModelo = LlProject.List;
                             motor.titulo = "Informe colectivo";
                             motor.modelo = "Diseños\\TestColectivo.lst";
+                            motor.guidTestMatricula = Guid.Empty;
                             break;
                     }
                 }

@@ -133,7 +133,7 @@ namespace WeldaTec
 		/// row. Returns false when there are no rows or on any error. On error errorData holds the
 		/// message and dr is not assigned.
 		/// </summary>
-		private bool LeeSql(string sql, ref OleDbDataReader dr)
+		private bool LeeSql(string sql, ref OleDbDataReader dr, params object[] valores)
 		{
             try
             {
@@ -142,6 +142,8 @@ namespace WeldaTec
                 OleDbConnection cnnGeneral = new OleDbConnection(strConn);
                 cnnGeneral.Open();
                 OleDbCommand cmdGeneral = new OleDbCommand(sql, cnnGeneral);
+                foreach (object valor in valores)
+                    cmdGeneral.Parameters.Add(new OleDbParameter { Value = valor });
                 // CloseConnection ties the connection's lifetime to the reader, so closing the
                 // reader releases it. Every caller has to close the reader it receives.
                 dr = cmdGeneral.ExecuteReader(CommandBehavior.CloseConnection);
@@ -539,7 +541,7 @@ namespace WeldaTec
 					sql += " MatriculasMateriasIncidencias.Justificacion as Incidencias_Justificacion,";
 					sql += " Alumnos.ApellidosNombre as Alumnos_ApellidosNombre ";
 					sql += " FROM ((Alumnos INNER JOIN ((Matriculas INNER JOIN MatriculasMaterias ON Matriculas.Guid = MatriculasMaterias.GuidMatricula) INNER JOIN MatriculasMateriasIncidencias ON MatriculasMaterias.Guid = MatriculasMateriasIncidencias.GuidMatriculaMateria) ON Alumnos.Guid = Matriculas.GuidAlumno) INNER JOIN SysIncidencias ON MatriculasMateriasIncidencias.TipoIncidencia = SysIncidencias.tipo) INNER JOIN Materias ON MatriculasMaterias.Materia = Materias.Materia";
-					if (dFecha.ToString() != "")
+					if (dFecha != DateTime.MinValue)
 					{
 						sql += " WHERE";
 						sql += " MatriculasMateriasIncidencias.Fecha >=#" + dFecha.ToString("yyyy/MM/dd") + "#";
@@ -559,7 +561,7 @@ namespace WeldaTec
 				case Esquemas.Incidencias_Estadisticas:
 					sql = "SELECT Matriculas.OrdenEnGrupo, Alumnos.ApellidosNombre, MatriculasMateriasIncidencias.Fecha,MatriculasMateriasIncidencias.Hora,MatriculasMaterias.Materia,MatriculasMateriasIncidencias.TipoIncidencia";
 					sql += " FROM (Alumnos INNER JOIN Matriculas ON Alumnos.Guid=Matriculas.GuidAlumno) INNER JOIN (MatriculasMaterias INNER JOIN MatriculasMateriasIncidencias ON MatriculasMaterias.Guid=MatriculasMateriasIncidencias.GuidMatriculaMateria) ON Matriculas.Guid=MatriculasMaterias.GuidMatricula";
-					if (dFecha.ToString() == "" || hFecha.ToString() == "" || dGrupo == "")
+					if (dFecha == DateTime.MinValue || hFecha == DateTime.MinValue || dGrupo == "")
 					{
 						descripcionError = "Debe indicar desde-hasta fecha y grupo";
 						return(false);
@@ -675,20 +677,18 @@ namespace WeldaTec
 					addVarFamiliares();
 					sql += " FROM (((((Estudios INNER JOIN (EstadosMatricula INNER JOIN ((Turnos INNER JOIN (TiposMatricula INNER JOIN (Modalidades RIGHT JOIN (((((((((Matriculas INNER JOIN Alumnos ON Matriculas.GuidAlumno = Alumnos.[Guid]) INNER JOIN AlumnosFamiliares ON Alumnos.[Guid] = AlumnosFamiliares.GuidAlumno) INNER JOIN Familiares ON AlumnosFamiliares.GuidFamiliar = Familiares.[Guid]) LEFT JOIN Provincias AS Provincias_n ON Alumnos.ProvinciaNacimiento = Provincias_n.Provincia) LEFT JOIN Paises ON Alumnos.PaisNacimiento = Paises.Pais) LEFT JOIN Nacionalidades ON Alumnos.Nacionalidad = Nacionalidades.Nacionalidad) LEFT JOIN Provincias AS Provincias_1 ON Familiares.Provincia = Provincias_1.Provincia) LEFT JOIN Provincias AS Provincias_d ON Alumnos.Provincia = Provincias_d.Provincia) LEFT JOIN Bancos ON Familiares.Banco = Bancos.Banco) ON (Modalidades.Estudio = Matriculas.Estudio) AND (Modalidades.Modalidad = Matriculas.Modalidad)) ON TiposMatricula.TipoMatricula = Matriculas.TipoMatricula) ON Turnos.Turno = Matriculas.Turno) INNER JOIN Ramas ON (Matriculas.Estudio = Ramas.Estudio) AND (Matriculas.Rama = Ramas.Rama)) ON EstadosMatricula.EstadoMatricula = Matriculas.EstadoMatricula) ON Estudios.Estudio = Matriculas.Estudio) INNER JOIN Especialidades ON (Matriculas.Estudio = Especialidades.Estudio) AND (Matriculas.Rama = Especialidades.Rama) AND (Matriculas.Especialidad = Especialidades.Especialidad)) INNER JOIN AlumnosFamiliares AS AlumnosFamiliares_1 ON Alumnos.Guid = AlumnosFamiliares_1.GuidAlumno) INNER JOIN Familiares AS Familiares_1 ON AlumnosFamiliares_1.GuidFamiliar = Familiares_1.Guid) LEFT JOIN Provincias AS Provincias_3 ON Familiares_1.Provincia = Provincias_3.Provincia) LEFT JOIN Bancos AS Bancos_1 ON Familiares_1.Banco = Bancos_1.Banco";
 					sql += " WHERE (Matriculas.CursoEscolar = " + cursoEscolar + ")";
+					// The father (relation 0) and the mother (relation 1), with or without a group
+					// filter, so each student gives one row.
+					sql += " AND (AlumnosFamiliares.Relacion=0) AND (AlumnosFamiliares_1.Relacion=1)";
 					if (dGrupo != "")
 					{
 						switch(filtro)
 						{
 							case Filtro.cursoEscolar_Grupos:
-                                // This query adds the relation 0 and 1 conditions only when a
-                                // group filter is set. Without one, every combination of two
-                                // relatives per student is returned.
-                                sql += " AND (AlumnosFamiliares.Relacion=0) AND (AlumnosFamiliares_1.Relacion=1)";
 								sql += " AND (Matriculas.Grupo >= '" + Texto(dGrupo) + "')";
 								sql += " AND (Matriculas.Grupo <= '" + Texto(hGrupo) + "')";
 								break;
 							case Filtro.cursoEscolar_Grupos_Alumnos:
-                                sql += " AND (AlumnosFamiliares.Relacion=0) AND (AlumnosFamiliares_1.Relacion=1)";
 								sql += " AND ((Matriculas.Grupo & format(Matriculas.OrdenEnGrupo,'000')) >='" + Texto(dGrupo) + dAlumno.ToString("000") + "')";
 								sql += " AND ((Matriculas.Grupo & format(Matriculas.OrdenEnGrupo,'000')) <='" + Texto(hGrupo) + hAlumno.ToString("000") + "')";
 								break;
@@ -1089,12 +1089,16 @@ namespace WeldaTec
 					sql += " Alumnos.Sexo as   Alumnos_Sexo, ";
 					sql += " Matriculas.OrdenEnGrupo as Matriculas_OrdenEnGrupo";
 					sql += " FROM ((Estudios INNER JOIN ((Alumnos INNER JOIN (Matriculas INNER JOIN TestMatriculas ON Matriculas.Guid = TestMatriculas.GuidMatricula) ON Alumnos.Guid = Matriculas.GuidAlumno) INNER JOIN Grupos ON (TestMatriculas.CursoEscolar = Grupos.CursoEscolar) AND (TestMatriculas.Grupo = Grupos.Grupo)) ON Estudios.Estudio = Grupos.Estudio) INNER JOIN SysEtapa ON Estudios.Etapa = SysEtapa.Etapa) INNER JOIN Test ON TestMatriculas.GuidTest = Test.Guid";
-					// Without a particular test enrolment, every test enrolment is listed with no
-					// filter.
+					// Without a particular test enrolment, the test enrolments of the test in the
+					// group and school year are listed.
 					if (guidTestMatricula != System.Guid.Empty)
 						sql += " WHERE TestMatriculas.Guid={guid {" + guidTestMatricula.ToString() + "}}";
 					else
+					{
+						sql += " WHERE TestMatriculas.GuidTest = ? AND TestMatriculas.CursoEscolar = ? AND TestMatriculas.Grupo = ?";
 						sql += " ORDER BY Matriculas.OrdenEnGrupo";
+						return(LeeSql(sql, ref dr, guidTest, cursoEscolar, dGrupo));
+					}
 					break;
 			}
 			return(LeeSql(sql, ref dr));
@@ -2358,7 +2362,7 @@ namespace WeldaTec
 								if (ObtenerDatos())
 								{
 									campo = dr.GetValue(dr.GetOrdinal("Alumno_guid")).ToString();
-									addVarAlumnoExpediente(true, campo, Etapa);
+									addVarAlumnoExpediente(false, campo, Etapa);
 									addVarGrupoEvaluaciones(false, @global.cursoEscolar, dr.GetValue(1).ToString(), 0);
 									do
 									{
@@ -2368,6 +2372,10 @@ namespace WeldaTec
 										DefineData(false);
 										if (campo != dr.GetValue(dr.GetOrdinal("Alumno_guid")).ToString())
 										{
+											// Each student's page gets that student's record and
+											// group evaluations.
+											addVarAlumnoExpediente(false, dr.GetValue(dr.GetOrdinal("Alumno_guid")).ToString(), Etapa);
+											addVarGrupoEvaluaciones(false, @global.cursoEscolar, dr.GetValue(1).ToString(), 0);
 											do
 											{
 											} while (!LL.Core.LlPrint());
@@ -2609,7 +2617,8 @@ namespace WeldaTec
 					if (LeeSql(auxSql, ref dt))
 					{
 						//Mientras haya grupos
-						do
+						bool hayGrupo = true;
+						while (hayGrupo)
 						{
 							dGrupo = dt.GetValue(0).ToString();
 							hGrupo = dt.GetValue(0).ToString();
@@ -2617,17 +2626,21 @@ namespace WeldaTec
 
 							//*Variables de cada trabajo
 							if (!DefineVariablesGlobales(false)) return;
-							//*Se imprime
+							//*Se imprime; Impresion ends the job and shows its preview
 							Impresion();
-							//*Se cambia el trabajo en LL
-							LL.Core.LlPrintWithBoxStart(tipoModelo, @global.startPath + "\\" + modelo, LlPrintMode.Preview,
-															LlBoxType.BridgeMeter, handle, "Imprimir...");
-							TargetFormat = LL.Core.LlPrintGetOptionString(LlPrintOptionString.Export);
-						} while (dt.Read());
+							//*Se cambia el trabajo en LL, for the next group only, to the same target
+							hayGrupo = dt.Read();
+							if (hayGrupo)
+							{
+								LL.Core.LlPrintWithBoxStart(tipoModelo, @global.startPath + "\\" + modelo,
+									modo == modoImpresion.pantalla ? LlPrintMode.Preview | (LlPrintMode)1 : modo == modoImpresion.impresora ? LlPrintMode.Normal : LlPrintMode.Export,
+									LlBoxType.BridgeMeter, handle, "Imprimir...");
+								TargetFormat = LL.Core.LlPrintGetOptionString(LlPrintOptionString.Export);
+							}
+						}
 					}
-					LL.Core.LlPrintEnd(0);
+					else LL.Core.LlPrintEnd(0);
 					@global.mensaje("");
-					if (TargetFormat == "PRV") verPreview();
 				}
 				else Impresion();
                 // Export can change the current directory, so it is reset to the program folder.

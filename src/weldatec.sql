@@ -724,6 +724,8 @@ CREATE TABLE [TestMatriculas] (
     [GuidTest] GUID COLLATE NOCASE,
     [GuidMatricula] GUID COLLATE NOCASE,
     [Puntos] TEXT COLLATE NOCASE,
+    [Grupo] TEXT COLLATE NOCASE,
+    [CursoEscolar] SMALLINT,
     PRIMARY KEY ([Guid])
 );
 CREATE TABLE [TestMatriculasRespuestas] (

@@ -334,7 +334,15 @@ namespace System.Data.OleDb
 
         public int FieldCount { get { return lector.FieldCount; } }
         public bool Read() { return lector.Read(); }
-        public object GetValue(int i) { return lector.GetValue(i); }
+        /// <summary>
+        /// SQLite gives a computed whole number as Int64; Jet's whole numbers are Int32, as the
+        /// program expects.
+        /// </summary>
+        public object GetValue(int i)
+        {
+            object v = lector.GetValue(i);
+            return v is long && (long)v >= int.MinValue && (long)v <= int.MaxValue ? (object)(int)(long)v : v;
+        }
         public string GetName(int i) { return lector.GetName(i); }
         public int GetOrdinal(string name) { return lector.GetOrdinal(name); }
         public void Close() { lector.Close(); }
