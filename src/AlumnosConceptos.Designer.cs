@@ -151,8 +151,8 @@ namespace WeldaTec
             // 
             // sysRelacionBindingSource
             // 
-            this.sysRelacionBindingSource.DataMember = "SysRelacion";
             this.sysRelacionBindingSource.DataSource = this.weldatecDataSet1BindingSource;
+            this.sysRelacionBindingSource.DataMember = "SysRelacion";
             // 
             // weldatecDataSet1BindingSource
             // 
@@ -198,8 +198,8 @@ namespace WeldaTec
             // 
             // rOrdenantesRConceptosBindingSource
             // 
-            this.rOrdenantesRConceptosBindingSource.DataMember = "ROrdenantesRConceptos";
             this.rOrdenantesRConceptosBindingSource.DataSource = this.rOrdenantesBindingSource;
+            this.rOrdenantesRConceptosBindingSource.DataMember = "ROrdenantesRConceptos";
             // 
             // guidTextBox
             // 
