@@ -41,17 +41,10 @@ namespace WeldaTec.Tests
         /// <summary>Runs SQL straight on the test's database.</summary>
         protected void Sql(string sql, params object[] valores)
         {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Archivo + ";BinaryGUID=False"))
-            {
-                c.Open();
-                SqliteCommand cmd = new SqliteCommand(sql, c);
-                foreach (object v in valores)
-                    cmd.Parameters.Add(new SqliteParameter { Value = v is Guid ? v.ToString() : v });
-                cmd.ExecuteNonQuery();
-            }
+            Valor(sql, valores);
         }
 
-        /// <summary>The first column of the first row, or null.</summary>
+        /// <summary>Runs SQL on the test's database and gives the first column of the first row, or null.</summary>
         protected object Valor(string sql, params object[] valores)
         {
             using (SqliteConnection c = new SqliteConnection("Data Source=" + Archivo + ";BinaryGUID=False"))

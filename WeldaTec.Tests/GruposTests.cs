@@ -156,6 +156,35 @@ namespace WeldaTec.Tests
         }
 
         [Fact]
+        public void AñadeYBorraUnaIncidenciaDelGrupo()
+        {
+            Grupos f = Abrir();
+            Sql("INSERT INTO SysIncidencias (tipo, descripcion) VALUES (1, 'Falta')");
+            Pestaña(f, 3);
+            DataGridView matriculas = Control<DataGridView>(f, "matriculasDataGridView");
+            matriculas.CurrentCell = matriculas.Rows[1].Cells[2];
+            AlAbrir<AlumnosIncidencias>(d =>
+            {
+                Assert.Equal("Añadir incidencia de Luis", d.Text);
+                ComboBox materia = Control<ComboBox>(d, "guidMatriculaMateriaComboBox");
+                Elige(materia, materia.Items.Cast<DataRowView>().Single(r => (string)r["Materia"] == "MAT")["Guid"]);
+                Elige(Control<ComboBox>(d, "tipoIncidenciaComboBox"), (byte)1);
+                Control<Button>(d, "Aceptar").PerformClick();
+            });
+            Pestaña(f, 7);
+            Control<Button>(f, "AñadirIncidencia").PerformClick();
+            Assert.Null(fallo);
+            Assert.Equal(1L, Cuenta("MatriculasMateriasIncidencias i JOIN MatriculasMaterias m ON i.GuidMatriculaMateria = m.Guid WHERE m.GuidMatricula = ?", matricula[1]));
+
+            DataGridView incidencias = Control<DataGridView>(f, "incidenciasGrupoDataGridView");
+            Assert.Equal(1, incidencias.Rows.Count);
+            incidencias.CurrentCell = incidencias.Rows[0].Cells[1];
+            Mensajes(() => Control<Button>(f, "BorrarIncidencia").PerformClick());
+            Assert.Equal(0L, Cuenta("MatriculasMateriasIncidencias"));
+            Assert.Equal(0, incidencias.Rows.Count);
+        }
+
+        [Fact]
         public void GuardaUnaNotaDelGrupo()
         {
             Grupos f = Abrir();
