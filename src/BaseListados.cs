@@ -56,8 +56,7 @@ namespace WeldaTec
             testTableAdapter.Fill(weldatecDataSet.Test);
             cDGrupo.SelectedIndex = cHGrupo.SelectedIndex = cTestGrupo.SelectedIndex = -1;
             QuitarTabs();
-            SelAlumnos(true);
-            SelEvaluacion(false);
+            pEvaluacion.Visible = false;
             pTestMatriculas.Visible = false;
         }
 
@@ -98,8 +97,14 @@ namespace WeldaTec
             SelAlumnos(modo == 1);
         }
 
+        /// <summary>
+        /// The pupil range of the group tab, which is shown too (the incident statistics show it
+        /// beside their dates without choosing it).
+        /// </summary>
         protected void SelAlumnos(bool ver)
         {
+            if (!tabs.TabPages.Contains(pGrupos))
+                tabs.TabPages.Insert(0, pGrupos);
             pAlumnos.Visible = ver;
         }
 
