@@ -257,7 +257,8 @@ namespace combit.ListLabel15
 
         private List<string> paginas = new List<string>();
         private int actual;
-        private readonly float letra;
+        /// <summary>The size of the font the form gives the control, which zoom 100% shows.</summary>
+        private float letra;
 
         public ListLabelPreviewControl(IContainer container)
         {
@@ -265,7 +266,6 @@ namespace combit.ListLabel15
                 container.Add(this);
             AutoScroll = true;
             DoubleBuffered = true;
-            letra = Font.Size;
             ToolbarButtons = new ToolbarButtonStates();
         }
 
@@ -336,7 +336,9 @@ namespace combit.ListLabel15
 
         public void SetZoom(LlZoomMode mode, int percentage)
         {
-            Font = new System.Drawing.Font(Font.FontFamily, letra * percentage / 100);
+            if (letra == 0)
+                letra = Font.Size;
+            Font = new System.Drawing.Font(Font.FontFamily, letra * percentage / 100, Font.Style);
             Medir();
         }
 
