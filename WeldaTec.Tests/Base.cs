@@ -233,19 +233,36 @@ namespace WeldaTec.Tests
         }
 
         /// <summary>
-        /// Adds a row to a grid's binding source with the cells given (null leaves one alone).
-        /// Mono's grid can't take a new row typed into a key column that allows no nulls, so the
-        /// row goes in through the binding source, as the grid itself would put it.
+        /// Adds a row to a shown grid as the user does: Insert, then each cell given (null leaves
+        /// one alone) typed into its text box or picked from its list. The save ends the last edit.
         /// </summary>
         protected static void Escribir(DataGridView grid, params object[] celdas)
         {
-            grid.AllowUserToAddRows = false;
-            BindingSource bs = (BindingSource)grid.DataSource;
-            System.Data.DataRowView fila = (System.Data.DataRowView)bs.AddNew();
+            typeof(DataGridView).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Insert) });
+            int fila = grid.CurrentRow.Index;
             for (int i = 0; i < celdas.Length; i++)
                 if (celdas[i] != null)
-                    fila[grid.Columns[i].DataPropertyName] = celdas[i];
-            bs.EndEdit();
+                    Celda(grid[i, fila], celdas[i]);
+        }
+
+        /// <summary>Types a value into a shown grid's cell, or picks it from the cell's list.</summary>
+        protected static void Celda(DataGridViewCell celda, object valor)
+        {
+            celda.DataGridView.CurrentCell = celda;
+            celda.DataGridView.BeginEdit(true);
+            Application.DoEvents();
+            ComboBox lista = celda.DataGridView.EditingControl as ComboBox;
+            if (lista != null)
+            {
+                if (lista.DataSource != null)
+                    lista.SelectedValue = valor;
+                else
+                    lista.SelectedItem = valor;
+                lista.DroppedDown = false;
+            }
+            else
+                celda.DataGridView.EditingControl.Text = valor.ToString();
+            Application.DoEvents();
         }
 
         /// <summary>The texts of the message boxes shown while accion runs; each is closed.</summary>

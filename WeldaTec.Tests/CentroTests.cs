@@ -9,32 +9,41 @@ namespace WeldaTec.Tests
     public class CentroTests : Base
     {
         [Fact]
-        public void CentroGuardaElNombreYUnaSesionNueva()
+        public void CentroGuardaElNombreYLasSesionesEscritas()
         {
+            Program.CrearBaseDatos();
+            Sql("INSERT INTO Sesiones VALUES (1, '1899-12-30 08:30:00', '1899-12-30 09:25:00', 'M', 'Primera')");
             Menu("Centro");
             Centro f = Abierto<Centro>();
             Teclear(Control<TextBox>(f, "nombreTextBox"), "IES Prueba");
             Control<TabControl>(f, "ultraTabControl1").SelectedIndex = 1;
-            Escribir(Control<DataGridView>(f, "sesionesDataGridView"), (byte)1, new DateTime(1899, 12, 30, 8, 30, 0), null, "M");
+            DataGridView grid = Control<DataGridView>(f, "sesionesDataGridView");
+            Celda(grid[4, 0], "Primera hora");
+            Escribir(grid, null, "9:25", null, "M", "Segunda hora");
             Control<Button>(f, "Aceptar").PerformClick();
 
             Assert.Equal("IES Prueba", Valor("SELECT Nombre FROM Centro"));
-            Assert.Equal(new DateTime(1899, 12, 30, 8, 30, 0), Valor("SELECT HoraInicio FROM Sesiones WHERE Sesion = 1 AND Turno = 'M'"));
+            Assert.Equal("1 Primera hora M|2 Segunda hora M", Valor("SELECT group_concat(Sesion || ' ' || Descripcion || ' ' || Turno, '|') FROM (SELECT * FROM Sesiones ORDER BY Sesion)"));
+            Assert.Equal(new TimeSpan(9, 25, 0), ((DateTime)Valor("SELECT HoraInicio FROM Sesiones WHERE Sesion = 2")).TimeOfDay);
             Menu("Centro");
             Assert.Equal("IES Prueba", Control<TextBox>(Application.OpenForms.OfType<Centro>().Last(), "nombreTextBox").Text);
         }
 
         [Fact]
-        public void CamposDelAlumnadoGuardaUnCampoNuevo()
+        public void CamposDelAlumnadoGuardaLosCamposEscritos()
         {
+            Program.CrearBaseDatos();
+            Sql("INSERT INTO AlumnosCentroCampos VALUES (1, 'Transporte')");
             Menu("Campos del alumnado");
             AlumnosCentrosCampos f = Abierto<AlumnosCentrosCampos>();
-            Escribir(Control<DataGridView>(f, "alumnosCentroCamposDataGridView"), null, "Transporte");
+            DataGridView grid = Control<DataGridView>(f, "alumnosCentroCamposDataGridView");
+            Celda(grid[1, 0], "Ruta escolar");
+            Escribir(grid, null, "Comedor");
             ToolStrip barra = f.Controls.OfType<ToolStrip>().First();
             var mensajes = Mensajes(() => barra.Items["alumnosCentroCamposBindingNavigatorSaveItem"].PerformClick());
 
             Assert.Equal(new[] { "Campos guardados" }, mensajes);
-            Assert.Equal("Transporte", Valor("SELECT Campo FROM AlumnosCentroCampos"));
+            Assert.Equal("1 Ruta escolar|2 Comedor", Valor("SELECT group_concat(id || ' ' || Campo, '|') FROM (SELECT * FROM AlumnosCentroCampos ORDER BY id)"));
         }
 
         [Fact]

@@ -67,6 +67,20 @@ namespace WeldaTec.Tests
         }
 
         [Fact]
+        public void GuardaElHorarioEscrito()
+        {
+            Datos();
+            Sql("INSERT INTO Sesiones VALUES (1, '1899-12-30 08:30:00', '1899-12-30 09:25:00', 'M', 'Primera')");
+            Menu("Grupos");
+            Grupos f = Abierto<Grupos>();
+            Pestaña(f, 6);
+            Escribir(Control<DataGridView>(f, "gruposHorariosDataGridView"), null, null, "MAT", (byte)1, "L");
+            Navegador(f, "empleadosBindingNavigatorSaveItem");
+            Assert.Equal(1L, Cuenta("GruposHorarios WHERE Guid IS NOT NULL AND GuidGrupo = ? AND Materia = 'MAT' AND Sesion = 1 AND DiaSemana = 'L'", grupo));
+            Assert.Equal(1L, Cuenta("GruposHorarios"));
+        }
+
+        [Fact]
         public void BuscaUnGrupo()
         {
             Datos();

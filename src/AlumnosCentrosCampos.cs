@@ -9,6 +9,7 @@ namespace WeldaTec
         public AlumnosCentrosCampos()
         {
             InitializeComponent();
+            Enlaces.Filas(alumnosCentroCamposDataGridView, null);
         }
 
         private void alumnosCentroCamposBindingNavigatorSaveItem_Click(object sender, EventArgs e)
@@ -16,6 +17,7 @@ namespace WeldaTec
             // Validate and EndEdit push any cell still being edited into the table first;
             // otherwise Update would miss that change.
             this.Validate();
+            this.alumnosCentroCamposDataGridView.EndEdit();
             this.alumnosCentroCamposBindingSource.EndEdit();
             this.alumnosCentroCamposTableAdapter.Update(this.weldatecDataSet.AlumnosCentroCampos);
             // Shown only when Update has not thrown.

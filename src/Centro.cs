@@ -8,6 +8,8 @@ namespace WeldaTec
 		public Centro()
 		{
 			InitializeComponent();
+			Enlaces.Filas(sesionesDataGridView, null);
+			Enlaces.Listas(sesionesDataGridView);
 		}
 
 		private void Centro_Load(object sender, EventArgs e)
@@ -32,6 +34,7 @@ namespace WeldaTec
 			// If this Update throws, Sesiones is not saved and the form stays open.
 			this.centroTableAdapter.Update(this.weldatecDataSet.Centro);
 
+			this.sesionesDataGridView.EndEdit();
 			this.sesionesBindingSource.EndEdit();
 			this.sesionesTableAdapter.Update(this.weldatecDataSet.Sesiones);
 

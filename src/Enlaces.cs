@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
 
 namespace WeldaTec
 {
@@ -17,6 +20,95 @@ namespace WeldaTec
             TypeDescriptor.AddAttributes(typeof(DBNull), new TypeConverterAttribute(typeof(ConvertidorDBNull)));
             TypeDescriptor.AddAttributes(typeof(string), new TypeConverterAttribute(typeof(ConvertidorTexto)));
             TypeDescriptor.AddAttributes(typeof(bool), new TypeConverterAttribute(typeof(ConvertidorBool)));
+        }
+
+        /// <summary>
+        /// Mono's DataGridView, bound to a BindingSource, takes no row typed into its last, empty
+        /// line: entering that line adds the list's new row twice, committing the first with its
+        /// keys still empty, and each row committed through the list shows twice. So the line is
+        /// off, and Insert adds the row through the grid's binding source: alta, the grid's
+        /// UserAddedRow handler, gives its keys; a grid with none gives the next number in its
+        /// first column. The row is committed at once and the grid shown again from its list.
+        /// </summary>
+        public static void Filas(DataGridView grid, DataGridViewRowEventHandler alta)
+        {
+            grid.AllowUserToAddRows = false;
+            grid.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode != Keys.Insert)
+                    return;
+                BindingSource lista = (BindingSource)grid.DataSource;
+                DataRowView fila = (DataRowView)lista.AddNew();
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, lista.IndexOf(fila)];
+                if (alta != null)
+                    alta(grid, new DataGridViewRowEventArgs(grid.CurrentRow));
+                else
+                {
+                    DataColumn clave = fila.Row.Table.Columns[grid.Columns[0].DataPropertyName];
+                    object maximo = clave.Table.Compute("MAX(" + clave.ColumnName + ")", null);
+                    fila[clave.ColumnName] = Convert.ChangeType(maximo is DBNull ? 1 : Convert.ToInt32(maximo) + 1, clave.DataType);
+                }
+                lista.EndEdit();
+                lista.ResetBindings(false);
+            };
+        }
+
+        /// <summary>
+        /// Mono's DataGridViewComboBoxCell shows the value a row holds, not its item's
+        /// DisplayMember, opens its list on the first item, and stores the text of the item picked,
+        /// not its ValueMember. So the grid's list cells show the item whose value they hold, the
+        /// list opens on it, and the item picked is stored as its value.
+        /// </summary>
+        public static void Listas(DataGridView grid)
+        {
+            grid.CellFormatting += (s, e) =>
+            {
+                DataGridViewComboBoxColumn columna = grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+                if (columna == null || columna.DataSource == null)
+                    return;
+                foreach (object item in ((CurrencyManager)grid.BindingContext[columna.DataSource]).List)
+                    if (Igual(Miembro(item, columna.ValueMember), e.Value))
+                    {
+                        e.Value = Convert.ToString(Miembro(item, columna.DisplayMember));
+                        e.FormattingApplied = true;
+                    }
+            };
+            grid.EditingControlShowing += (s, e) =>
+            {
+                ComboBox lista = e.Control as ComboBox;
+                DataGridViewComboBoxCell celda = grid.CurrentCell as DataGridViewComboBoxCell;
+                if (lista == null || celda.DataSource == null)
+                    return;
+                lista.SelectedIndex = lista.Items.Cast<object>().ToList().FindIndex(item => Igual(Miembro(item, celda.ValueMember), celda.Value));
+                // The edit lives while the list is open: the item picked is stored, and the edit
+                // ends without the grid's own commit.
+                MethodInvoker terminar = () =>
+                {
+                    if (grid.CurrentCell == celda && !lista.DroppedDown)
+                        grid.CancelEdit();
+                };
+                lista.SelectedIndexChanged += (o, a) =>
+                {
+                    celda.Value = lista.SelectedValue;
+                    grid.BeginInvoke(terminar);
+                };
+                lista.DropDownClosed += (o, a) => grid.BeginInvoke(terminar);
+                grid.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (grid.CurrentCell == celda && grid.IsCurrentCellInEditMode)
+                        lista.DroppedDown = true;
+                });
+            };
+        }
+
+        static object Miembro(object item, string nombre)
+        {
+            return TypeDescriptor.GetProperties(item).Find(nombre, true).GetValue(item);
+        }
+
+        static bool Igual(object a, object b)
+        {
+            return Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
         }
 
         /// <summary>A yes/no column shown in a check box's CheckState.</summary>

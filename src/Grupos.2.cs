@@ -21,6 +21,7 @@ namespace WeldaTec
         public Grupos()
         {
             InitializeComponent();
+            Enlaces.Filas(gruposHorariosDataGridView, gruposHorariosDataGridView_UserAddedRow);
         }
 
         /// <summary>
@@ -53,6 +54,7 @@ namespace WeldaTec
             this.gruposBindingSource.EndEdit();
             this.gruposMateriasBindingSource.EndEdit();
             this.gruposEvaluacionesBindingSource.EndEdit();
+            this.gruposHorariosDataGridView.EndEdit();
             this.gruposHorariosBindingSource.EndEdit();
 
             // Deleted, added and modified schedule rows are copied out here, before any Update
