@@ -81,6 +81,47 @@ namespace WeldaTec.Tests
         }
 
         [Fact]
+        public void PasaDeGrupoSeaCualSeaLaFilaActual()
+        {
+            Datos();
+            Guid otro = Guid.NewGuid();
+            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 'Segundo B')", otro);
+            Sql("INSERT INTO GruposEvaluaciones (Guid, GuidGrupo, Evaluacion, TipoEvaluacion, Abierta) VALUES (?, ?, 1, 1, 1)", Guid.NewGuid(), otro);
+            Menu("Grupos");
+            Grupos f = Abierto<Grupos>();
+            foreach (string nombre in new[] { "gruposEvaluacionesDataGridView", "gruposMateriasDataGridView", "matriculasDataGridView" })
+            {
+                DataGridView grid = Control<DataGridView>(f, nombre);
+                grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            }
+            Pestaña(f, 1);
+            Application.DoEvents();
+            Navegador(f, "bindingNavigatorMoveLastItem");
+            Application.DoEvents();
+            Assert.Equal("2B", Control<TextBox>(f, "grupoTextBox").Text);
+            Assert.Equal(1, Control<DataGridView>(f, "gruposEvaluacionesDataGridView").Rows.Count);
+            Navegador(f, "bindingNavigatorMoveFirstItem");
+            Assert.Equal(2, Control<DataGridView>(f, "gruposMateriasDataGridView").Rows.Count);
+        }
+
+        [Fact]
+        public void GuardaLaOpcionElegidaDeUnAlumno()
+        {
+            Grupos f = Abrir();
+            Pestaña(f, 5);
+            Control<ComboBox>(f, "comboBox1").SelectedValue = "MAT";
+            Celda(Control<DataGridView>(f, "matriculasMateriaDeGrupoDataGridView")[2, 1], (byte)3);
+            Mensajes(() => Navegador(f, "empleadosBindingNavigatorSaveItem"));
+            Assert.Equal((byte)3, Valor("SELECT Opcion FROM MatriculasMaterias WHERE GuidMatricula = ? AND Materia = 'MAT'", matricula[1]));
+
+            Menu("Grupos");
+            f = Application.OpenForms.OfType<Grupos>().Last();
+            Pestaña(f, 5);
+            Control<ComboBox>(f, "comboBox1").SelectedValue = "MAT";
+            Assert.Equal("Dispensado", Control<DataGridView>(f, "matriculasMateriaDeGrupoDataGridView")[2, 1].FormattedValue);
+        }
+
+        [Fact]
         public void BuscaUnGrupo()
         {
             Datos();
@@ -107,6 +148,7 @@ namespace WeldaTec.Tests
             Control<Button>(f, "AñadirEvaluacion").PerformClick();
             Assert.Equal(3L, Cuenta("GruposEvaluaciones WHERE Evaluacion IN (1, 2, 3) AND GuidGrupo = ?", grupo));
             Assert.Equal(2L, Cuenta("GruposMateriasEvaluaciones WHERE Evaluacion = 3"));
+            Assert.Equal(4L, Cuenta("MatriculasMateriasEvaluaciones WHERE Evaluacion = 3 AND Nota = '-'"));
 
             Mensajes(() => Control<Button>(f, "BorrarEvaluacion").PerformClick());
             Assert.Equal(2L, Cuenta("GruposEvaluaciones WHERE Evaluacion IN (1, 2)"));

@@ -9,7 +9,7 @@ namespace WeldaTec
 		{
 			InitializeComponent();
 			Enlaces.Filas(sesionesDataGridView, null);
-			Enlaces.Listas(sesionesDataGridView);
+			Enlaces.Rejilla(sesionesDataGridView);
 		}
 
 		private void Centro_Load(object sender, EventArgs e)

@@ -54,13 +54,23 @@ namespace WeldaTec
         }
 
         /// <summary>
-        /// Mono's DataGridViewComboBoxCell shows the value a row holds, not its item's
-        /// DisplayMember, opens its list on the first item, and stores the text of the item picked,
-        /// not its ValueMember. So the grid's list cells show the item whose value they hold, the
-        /// list opens on it, and the item picked is stored as its value.
+        /// Completes a grid as .NET's. Mono's DataGridViewComboBoxCell shows the value a row holds,
+        /// not its item's DisplayMember, opens its list on the first item, and stores the text of
+        /// the item picked, not its ValueMember: so the list cells show the item whose value they
+        /// hold, the list opens on it, and the item picked is stored as its value. Mono keeps a
+        /// child binding source's position when its parent moves, past the end of a shorter list:
+        /// so the grid of a child list goes to its first row before the parent moves.
         /// </summary>
-        public static void Listas(DataGridView grid)
+        public static void Rejilla(DataGridView grid)
         {
+            BindingSource filas = grid.DataSource as BindingSource;
+            BindingSource padre = filas == null ? null : filas.DataSource as BindingSource;
+            if (padre != null)
+                padre.CurrentChanged += (s, e) =>
+                {
+                    if (filas.Count > 0)
+                        filas.Position = 0;
+                };
             grid.CellFormatting += (s, e) =>
             {
                 DataGridViewComboBoxColumn columna = grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
@@ -80,8 +90,8 @@ namespace WeldaTec
                 if (lista == null || celda.DataSource == null)
                     return;
                 lista.SelectedIndex = lista.Items.Cast<object>().ToList().FindIndex(item => Igual(Miembro(item, celda.ValueMember), celda.Value));
-                // The edit lives while the list is open: the item picked is stored, and the edit
-                // ends without the grid's own commit.
+                // The edit lives while the list is open: the item picked is stored in its row, and
+                // the edit ends without the grid's own commit.
                 MethodInvoker terminar = () =>
                 {
                     if (grid.CurrentCell == celda && !lista.DroppedDown)
@@ -89,7 +99,11 @@ namespace WeldaTec
                 };
                 lista.SelectedIndexChanged += (o, a) =>
                 {
+                    // A list the grid has discarded still follows its source's position.
+                    if (grid.EditingControl != lista)
+                        return;
                     celda.Value = lista.SelectedValue;
+                    ((IEditableObject)celda.OwningRow.DataBoundItem).EndEdit();
                     grid.BeginInvoke(terminar);
                 };
                 lista.DropDownClosed += (o, a) => grid.BeginInvoke(terminar);

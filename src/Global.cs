@@ -95,7 +95,7 @@ namespace WeldaTec
             // ignored.
             dataGridView1.EnableHeadersVisualStyles = false;
             dataGridView1.RowHeadersWidth = 22;
-            Enlaces.Listas(dataGridView1);
+            Enlaces.Rejilla(dataGridView1);
         }
         #endregion
         #region Mensajes

@@ -546,16 +546,9 @@ namespace WeldaTec
                     gruposMateriasBindingSource.MoveNext();
                 }
 
-                matriculasMateriaDeGrupoBindingSource.MoveFirst();
-                for (int i = 0; i < matriculasMateriaDeGrupoBindingSource.Count; i++)
-                {
-                    DataRowView currentRow = (DataRowView)this.matriculasMateriaDeGrupoBindingSource.Current;
-                    weldatecDataSet.MatriculasMateriaDeGrupoRow matriculasMateriaDeGrupoRow = (weldatecDataSet.MatriculasMateriaDeGrupoRow)currentRow.Row;
-                    // Each enrolled subject also gets a row for the new evaluation, with "-" in
-                    // both grade fields.
-                    matriculasMateriasEvaluacionesTableAdapter.Insert(System.Guid.NewGuid(), matriculasMateriaDeGrupoRow.Guid, evaluacion,"-","-");
-                    matriculasMateriaDeGrupoBindingSource.MoveNext();
-                }
+                // Each enrolled subject also gets a row for the new evaluation, with "-" in both
+                // grade fields.
+                CadaMatriculaMateria(m => matriculasMateriasEvaluacionesTableAdapter.Insert(System.Guid.NewGuid(), m.Guid, evaluacion, "-", "-"));
 
                 // Inserts went straight to the database, so the tables are reloaded to show the
                 // new rows.
@@ -566,6 +559,22 @@ namespace WeldaTec
             }
         }
 
+
+        /// <summary>
+        /// Runs accion on each subject of each enrolment of the group, loading the subjects of
+        /// each enrolment in turn.
+        /// </summary>
+        private void CadaMatriculaMateria(Action<weldatecDataSet.MatriculasMateriasRow> accion)
+        {
+            matriculasBindingSource.MoveFirst();
+            for (int j = 0; j < matriculasBindingSource.Count; j++)
+            {
+                matriculasMateriasTableAdapter.FillByGuidMatricula(this.weldatecDataSet.MatriculasMaterias, ((weldatecDataSet.MatriculasRow)((DataRowView)matriculasBindingSource.Current).Row).Guid);
+                foreach (weldatecDataSet.MatriculasMateriasRow matriculasMateriasRow in this.weldatecDataSet.MatriculasMaterias)
+                    accion(matriculasMateriasRow);
+                matriculasBindingSource.MoveNext();
+            }
+        }
 
         /// <summary>
         /// Deletes only the highest-numbered evaluation, with its rows for each group subject and
@@ -597,22 +606,7 @@ namespace WeldaTec
                     gruposMateriasBindingSource.MoveNext();
                 }
 
-                // The subjects of each enrolment of the group are loaded into
-                // matriculasMateriasBindingSource in turn, and their grades are removed.
-                matriculasBindingSource.MoveFirst();
-                for (int j = 0; j < matriculasBindingSource.Count; j++)
-                {
-                    matriculasMateriasTableAdapter.FillByGuidMatricula(this.weldatecDataSet.MatriculasMaterias, ((weldatecDataSet.MatriculasRow)((DataRowView)matriculasBindingSource.Current).Row).Guid);
-                    matriculasMateriasBindingSource.MoveFirst();
-                    for (int i = 0; i < matriculasMateriasBindingSource.Count; i++)
-                    {
-                        currentRow = (DataRowView)this.matriculasMateriasBindingSource.Current;
-                        weldatecDataSet.MatriculasMateriasRow matriculasMateriasRow = (weldatecDataSet.MatriculasMateriasRow)currentRow.Row;
-                        matriculasMateriasEvaluacionesTableAdapter.DeleteByGuidMatriculaMateriaEvaluacion(matriculasMateriasRow.Guid, evaluacion);
-                        matriculasMateriasBindingSource.MoveNext();
-                    }
-                    matriculasBindingSource.MoveNext();
-                }
+                CadaMatriculaMateria(m => matriculasMateriasEvaluacionesTableAdapter.DeleteByGuidMatriculaMateriaEvaluacion(m.Guid, evaluacion));
                 gruposEvaluacionesTableAdapter.Fill(this.weldatecDataSet.GruposEvaluaciones);
                 gruposMateriasEvaluacionesTableAdapter.Fill(this.weldatecDataSet.GruposMateriasEvaluaciones);
                 VerAlumnos();
