@@ -220,13 +220,19 @@ namespace WeldaTec.Tests
             Editar(casilla, () => casilla.Checked = true);
         }
 
-        /// <summary>Picks the item with that value in a combo, as the user does from its list.</summary>
+        /// <summary>
+        /// Picks the item with that value in a combo, as the user does from its list, which raises
+        /// SelectedIndexChanged even for the item already selected.
+        /// </summary>
         protected static void Elige(ComboBox combo, object valor)
         {
             Editar(combo, () =>
             {
                 if (Equals(combo.SelectedValue, valor))
+                {
                     combo.Text = combo.GetItemText(combo.SelectedItem);
+                    typeof(ComboBox).GetMethod("OnSelectedIndexChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+                }
                 else
                     combo.SelectedValue = valor;
             });

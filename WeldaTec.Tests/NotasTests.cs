@@ -13,9 +13,14 @@ namespace WeldaTec.Tests
             Datos();
             Menu("Notas de un alumno");
             NotasAlumno f = Abierto<NotasAlumno>();
-            Control<ComboBox>(f, "dGrupo").SelectedValue = "1A";
-            Control<ComboBox>(f, "cAlumnos").SelectedValue = (short)2;
+            Elige(Control<ComboBox>(f, "dGrupo"), "1A");
+            f.Refresh();
             DataGridView grid = Control<DataGridView>(f, "NotasGrid");
+            // The first pupil's grades show as soon as the group is picked.
+            Assert.Equal((short)1, Control<ComboBox>(f, "cAlumnos").SelectedValue);
+            Assert.Equal(2, grid.Rows.Count);
+            Control<ComboBox>(f, "cAlumnos").SelectedValue = (short)2;
+            f.Refresh();
             // Rows by subject code (LEN, MAT), columns by evaluation number.
             Assert.Equal(new[] { "LEN", "MAT" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
             grid.CurrentCell = grid.Rows[1].Cells["2"];
@@ -29,6 +34,15 @@ namespace WeldaTec.Tests
             Control<Button>(f, "Salvar").PerformClick();
             Assert.Equal("5", Nota("NotaRecuperacion", 1, "LEN", 1));
             Assert.Equal("-", Nota("Nota", 1, "LEN", 1));
+
+            // A group with no pupils shows no grades.
+            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 'Segundo B')", Guid.NewGuid());
+            Control<Button>(f, "Finalizar").PerformClick();
+            Menu("Notas de un alumno");
+            f = Application.OpenForms.OfType<NotasAlumno>().Last();
+            Elige(Control<ComboBox>(f, "dGrupo"), "2B");
+            f.Refresh();
+            Assert.Equal(0, Control<DataGridView>(f, "NotasGrid").Rows.Count);
         }
 
         [Fact]
@@ -56,9 +70,14 @@ namespace WeldaTec.Tests
             Datos();
             Menu("Notas de un grupo");
             NotasGrupo f = Abierto<NotasGrupo>();
-            Control<ComboBox>(f, "dGrupo").SelectedValue = "1A";
-            Control<ComboBox>(f, "cEvaluaciones").SelectedValue = (byte)2;
+            Elige(Control<ComboBox>(f, "dGrupo"), "1A");
+            f.Refresh();
             DataGridView grid = Control<DataGridView>(f, "NotasGrid");
+            // The first evaluation's grades show as soon as the group is picked.
+            Assert.Equal((byte)1, Control<ComboBox>(f, "cEvaluaciones").SelectedValue);
+            Assert.Equal(2, grid.Rows.Count);
+            Control<ComboBox>(f, "cEvaluaciones").SelectedValue = (byte)2;
+            f.Refresh();
             Assert.Equal(new[] { "LEN", "MAT" }, grid.Columns.Cast<DataGridViewColumn>().Skip(2).Select(c => c.HeaderText));
             grid.CurrentCell = grid.Rows[0].Cells["MAT"];
             Boton(f, "SB");
@@ -76,12 +95,17 @@ namespace WeldaTec.Tests
             DataGridView materias = Control<DataGridView>(f, "materiasProfesoresDataGridView");
             materias.CurrentCell = materias.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == "MAT").Cells[0];
             Control<Button>(f, "bElegir").PerformClick();
-            Control<ComboBox>(f, "cEvaluacion").SelectedValue = (byte)1;
+            f.Refresh();
+            // The first evaluation's grades show as soon as the subject is chosen.
             DataGridView notas = Control<DataGridView>(f, "NotasGrid");
+            Assert.Equal(2, notas.Rows.Count);
+            notas.CurrentCell = notas.Rows[1].Cells[2];
+            Boton(f, "SB");
             notas.CurrentCell = notas.Rows[0].Cells[2];
             Boton(f, "5");
             Control<Button>(f, "bGrabar").PerformClick();
             Assert.Equal("5", Nota("Nota", 0, "MAT", 1));
+            Assert.Equal("SB", Nota("Nota", 1, "MAT", 1));
         }
     }
 }

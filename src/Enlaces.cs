@@ -115,6 +115,16 @@ namespace WeldaTec
             };
         }
 
+        /// <summary>
+        /// Mono leaves a list whose rows were just filled with nothing selected, where .NET
+        /// selects its first item and raises SelectedIndexChanged: this selects it.
+        /// </summary>
+        public static void Primero(ComboBox lista)
+        {
+            if (lista.SelectedIndex < 0 && lista.Items.Count > 0)
+                lista.SelectedIndex = 0;
+        }
+
         static object Miembro(object item, string nombre)
         {
             return TypeDescriptor.GetProperties(item).Find(nombre, true).GetValue(item);

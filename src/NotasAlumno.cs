@@ -44,9 +44,12 @@ namespace WeldaTec
             {
                 VerSiGuarda();
                 matriculasTableAdapter.FillByCursoEscolarDesdeHastaGrupo(this.weldatecDataSet.Matriculas, cursoEscolar, dGrupo.SelectedValue.ToString(), dGrupo.SelectedValue.ToString());
+                Enlaces.Primero(cAlumnos);
 
                 // Clearing the columns lets the next fill rebuild them, since the number of
-                // evaluation columns can differ between groups.
+                // evaluation columns can differ between groups. The grid lets go of them first:
+                // Mono's grid would paint the columns that are gone; PreparaGrid binds it again.
+                NotasGrid.DataSource = null;
                 this.weldatecDataSet.NotasPorAlumno.Columns.Clear();
                 vernotas();
             }

@@ -43,8 +43,12 @@ namespace WeldaTec {
                 VerSiGuarda();
                 this.gruposEvaluacionesBuscarTableAdapter.FillByCursoEscolarGrupo(this.weldatecDataSet.GruposEvaluacionesBuscar,
                 cursoEscolar, dGrupo.SelectedValue.ToString());
+                Enlaces.Primero(cEvaluaciones);
                 // Columns are cleared because the subject columns differ from group to group. The
-                // next fill then rebuilds them from the query result.
+                // next fill then rebuilds them from the query result. The grid lets go of them
+                // first: Mono's grid would paint the columns that are gone; PreparaGrid binds it
+                // again.
+                NotasGrid.DataSource = null;
                 weldatecDataSet.NotasPorGrupo.Columns.Clear();
                 vernotas();
             }

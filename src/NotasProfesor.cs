@@ -60,6 +60,7 @@ namespace WeldaTec
                 // Loading the group's evaluations can change the cEvaluacion selection, and that
                 // change calls vernotas before edit mode is turned on.
                 gruposEvaluacionesBuscarTableAdapter.FillByCursoEscolarGrupo(this.weldatecDataSet.GruposEvaluacionesBuscar,cursoEscolar,grupo); 
+                Enlaces.Primero(cEvaluacion);
                 modoEdicion(true);
                 vernotas();
             }
@@ -117,6 +118,8 @@ namespace WeldaTec
 
         private void bGrabar_Click(object sender, EventArgs e)
         {
+            // The grade of the current row is still being edited there until EndEdit.
+            notasDeGrupoMateriaOpcionBindingSource.EndEdit();
             notasDeGrupoMateriaOpcionTableAdapter.Update(this.weldatecDataSet.NotasDeGrupoMateriaOpcion);
             // Refilling with null filters after saving empties the grid before the form goes back
             // to selection mode.
