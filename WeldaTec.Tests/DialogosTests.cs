@@ -7,12 +7,14 @@ namespace WeldaTec.Tests
 {
     public class DialogosTests : Base
     {
-        /// <summary>Picks the chooser's row whose cells show that text.</summary>
-        private static void Elegir(string texto)
+        /// <summary>Picks the chooser's row whose cells show that text, after ver looks at its list.</summary>
+        private static void Elegir(string texto, Action<DataGridView> ver = null)
         {
             AlAbrir<Elegir>(f =>
             {
                 DataGridView lista = f.Controls.OfType<DataGridView>().Single();
+                if (ver != null)
+                    ver(lista);
                 DataGridViewRow fila = lista.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.FormattedValue, texto)));
                 lista.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Control<Button>(f, "Aceptar").PerformClick();
@@ -43,16 +45,22 @@ namespace WeldaTec.Tests
         }
 
         [Fact]
-        public void SinAlumnoNoMatriculaEnLaActividad()
+        public void SinAlumnoNoMatriculaEnLaActividadYElDialogoSigueAbierto()
         {
-            Program.CrearBaseDatos();
-            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Grupo) VALUES (?, 2012, 'ESO', '1A')", grupo);
-            Sql("INSERT INTO ActividadesGrupos (Guid, Actividad, GrupoActividad, Descripcion) VALUES (?, 'FUT', 3, 'Fútbol martes')", actividad);
+            Actividad();
             Elegir("Fútbol martes");
             var mensajes = new System.Collections.Generic.List<string>();
-            AlAbrir<AñadirMatriculaActividad>(f => mensajes.AddRange(Mensajes(() => Control<Button>(f, "Aceptar").PerformClick())));
+            bool abierto = false;
+            AlAbrir<AñadirMatriculaActividad>(f =>
+            {
+                mensajes.AddRange(Mensajes(() => Control<Button>(f, "Aceptar").PerformClick()));
+                Application.DoEvents();
+                abierto = f.Visible;
+                f.Close();
+            });
             Menu("Matricular en una actividad");
             Assert.Equal(new[] { "No ha selecionado un alumno/a." }, mensajes);
+            Assert.True(abierto);
             Assert.Equal(0L, Valor("SELECT count(*) FROM ActividadesAlumnos"));
         }
 
@@ -82,19 +90,27 @@ namespace WeldaTec.Tests
             Datos();
             Sql("INSERT INTO Sesiones (Sesion, HoraInicio, Turno) VALUES (1, '1899-12-30 08:30:00', 'M')");
             Sql("INSERT INTO SysIncidencias (tipo, descripcion) VALUES (1, 'Falta')");
-            Elegir("Pérez, Pedro");
+            Sql("INSERT INTO Empleados (Guid, ApellidosNombre, EsProfesor) VALUES (?, 'Conserje, Carlos', 0)", Guid.NewGuid());
+            // The teachers alone are offered, by name first.
+            Elegir("Pérez, Pedro", lista =>
+            {
+                Assert.Equal(1, lista.Rows.Count);
+                Assert.Equal("ApellidosNombre", lista.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().DataPropertyName);
+            });
             Elegir("MAT");
             AlAbrir<ProfesorIncidenciaAñadir>(f =>
             {
                 Elige(Control<ComboBox>(f, "apellidosNombreComboBox"), Control<ComboBox>(f, "apellidosNombreComboBox").Items.Cast<System.Data.DataRowView>().Single(r => (string)r["ApellidosNombre"] == "Luis")["Guid"]);
+                // The user ticks the date's box: the editor gives today, with no clock time.
                 var fecha = f.Controls.Find("fechaUltraDateTimeEditor", true).OfType<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>().Single();
-                Editar(fecha, () => fecha.Value = new DateTime(2012, 10, 5));
+                System.Drawing.Rectangle casilla = (System.Drawing.Rectangle)typeof(DateTimePicker).GetProperty("CheckBoxRect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(fecha);
+                Editar(fecha, () => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(fecha, new object[] { new MouseEventArgs(MouseButtons.Left, 1, casilla.X + 2, casilla.Y + 2, 0) }));
                 Elige(Control<ComboBox>(f, "sesionesComboBox1"), new DateTime(1899, 12, 30, 8, 30, 0));
                 Elige(Control<ComboBox>(f, "tipoIncidenciaComboBox"), (byte)1);
                 Control<Button>(f, "Aceptar").PerformClick();
             });
             Menu("Añadir incidencia de profesor");
-            Assert.Equal(1L, Valor("SELECT count(*) FROM MatriculasMateriasIncidencias i JOIN MatriculasMaterias m ON i.GuidMatriculaMateria = m.Guid WHERE m.GuidMatricula = ? AND m.Materia = 'MAT' AND i.Fecha = '2012-10-05 00:00:00' AND i.Hora = '1899-12-30 08:30:00' AND i.TipoIncidencia = 1", matricula[1]));
+            Assert.Equal(1L, Valor("SELECT count(*) FROM MatriculasMateriasIncidencias i JOIN MatriculasMaterias m ON i.GuidMatriculaMateria = m.Guid WHERE m.GuidMatricula = ? AND m.Materia = 'MAT' AND i.Fecha = ? AND i.Hora = '1899-12-30 08:30:00' AND i.TipoIncidencia = 1", matricula[1], DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss")));
         }
 
         [Fact]
@@ -104,10 +120,14 @@ namespace WeldaTec.Tests
             Sql("INSERT INTO SysIncidencias (tipo, descripcion) VALUES (1, 'Falta')");
             Guid incidencia = Guid.NewGuid();
             Sql("INSERT INTO MatriculasMateriasIncidencias (Guid, GuidMatriculaMateria, Fecha, TipoIncidencia, Justificacion) SELECT ?, Guid, '2012-10-05 00:00:00', 1, 0 FROM MatriculasMaterias WHERE GuidMatricula = ? AND Materia = 'LEN'", incidencia, matricula[0]);
+            Sql("INSERT INTO Sesiones (Sesion, HoraInicio, Turno) VALUES (1, '1899-12-30 08:30:00', 'M')");
             Elegir("1A");
-            Elegir("Ana");
+            Elegir("Ana", lista => Assert.Equal("ApellidosNombre", lista.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().DataPropertyName));
             AlAbrir<ProfesorIncidenciaEditar>(f =>
             {
+                // The hour list shows hours.
+                ComboBox horas = Control<ComboBox>(f, "sesionesComboBox");
+                Assert.Equal(new DateTime(1899, 12, 30, 8, 30, 0).ToString("t"), horas.GetItemText(horas.Items[0]));
                 Marcar(Control<CheckBox>(f, "justificacionCheckBox"));
                 Control<Button>(f, "Aceptar").PerformClick();
             });

@@ -216,12 +216,15 @@ namespace WeldaTec.Tests
         {
             Grupos f = Abrir();
             Sql("INSERT INTO SysIncidencias (tipo, descripcion) VALUES (1, 'Falta')");
+            Sql("INSERT INTO Sesiones (Sesion, HoraInicio, Turno) VALUES (1, '1899-12-30 08:30:00', 'M')");
             Pestaña(f, 3);
             DataGridView matriculas = Control<DataGridView>(f, "matriculasDataGridView");
             matriculas.CurrentCell = matriculas.Rows[1].Cells[2];
             AlAbrir<AlumnosIncidencias>(d =>
             {
                 Assert.Equal("Añadir incidencia de Luis", d.Text);
+                // Lists bound to no value yet show no item.
+                Assert.All(new[] { "guidMatriculaMateriaComboBox", "tipoIncidenciaComboBox", "sesionesComboBox" }, n => Assert.Equal("", Control<ComboBox>(d, n).Text));
                 ComboBox materia = Control<ComboBox>(d, "guidMatriculaMateriaComboBox");
                 Elige(materia, materia.Items.Cast<DataRowView>().Single(r => (string)r["Materia"] == "MAT")["Guid"]);
                 Elige(Control<ComboBox>(d, "tipoIncidenciaComboBox"), (byte)1);

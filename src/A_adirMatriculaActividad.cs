@@ -267,7 +267,6 @@ namespace WeldaTec
             // 
             // Aceptar
             // 
-            this.Aceptar.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Aceptar.Image = ((System.Drawing.Image)(resources.GetObject("Aceptar.Image")));
             this.Aceptar.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.Aceptar.Location = new System.Drawing.Point(155, 274);
@@ -581,15 +580,14 @@ namespace WeldaTec
 
         private void AñadirMatriculaActividad_Load(object sender, EventArgs e)
         {
-            // AddNew must run before the text boxes below are filled, and before the groups are
-            // loaded, whose first pupil fills GuidAlumno and Grupo. Those boxes are bound to
-            // actividadesAlumnosBindingSource, so their text goes into the new row's columns. They
-            // sit beyond the 543-pixel client width, so the user never sees them.
-            actividadesAlumnosBindingSource.AddNew();
             // Only the groups of the current school year are loaded. short.Parse throws if
             // global.cursoEscolar is not a whole number between -32768 and 32767.
             gruposTableAdapter.FillByCursoEscolar(this.weldatecDataSet.Grupos, short.Parse(global.cursoEscolar));
             grupoComboBox.Text = "";
+            // AddNew must run before the text boxes below are filled. Those boxes are bound to
+            // actividadesAlumnosBindingSource, so their text goes into the new row's columns. They
+            // sit beyond the 543-pixel client width, so the user never sees them.
+            actividadesAlumnosBindingSource.AddNew();
             guidTextBox.Text = Guid.NewGuid().ToString();
             cursoEscolarTextBox.Text = global.cursoEscolar;
             grupoActividadTextBox.Text = _grupoActividad;

@@ -437,7 +437,6 @@ namespace WeldaTec
             // 
             // Aceptar
             // 
-            this.Aceptar.DialogResult = System.Windows.Forms.DialogResult.OK;
             appearance11.Image = global::WeldaTec.Properties.Resources.Aceptar;
             this.Aceptar.Appearance = appearance11;
             this.Aceptar.Location = new System.Drawing.Point(124, 265);

@@ -20,10 +20,10 @@ namespace WeldaTec
 
         private void AlumnosActividad_Load(object sender, EventArgs e)
         {
-            // The new row must exist before the bound text boxes below are filled, since they hold
-            // its values, and before the activities are loaded, whose first one fills its group.
-            actividadesAlumnosBindingSource.AddNew();
             this.actividadesGruposTableAdapter.Fill(this.weldatecDataSet.ActividadesGrupos);
+            // The new row must exist before the bound text boxes below are filled, since they hold
+            // its values.
+            actividadesAlumnosBindingSource.AddNew();
             this.guidTextBox.Text = System.Guid.NewGuid().ToString();            
             this.cursoEscolarTextBox.Text = global.cursoEscolar;
             this.guidAlumnoTextBox.Text = _guidAlumno;

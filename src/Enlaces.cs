@@ -20,6 +20,7 @@ namespace WeldaTec
             TypeDescriptor.AddAttributes(typeof(DBNull), new TypeConverterAttribute(typeof(ConvertidorDBNull)));
             TypeDescriptor.AddAttributes(typeof(string), new TypeConverterAttribute(typeof(ConvertidorTexto)));
             TypeDescriptor.AddAttributes(typeof(bool), new TypeConverterAttribute(typeof(ConvertidorBool)));
+            TypeDescriptor.AddProvider(new ListaSinValor(TypeDescriptor.GetProvider(typeof(ComboBox))), typeof(ComboBox));
         }
 
         /// <summary>
@@ -133,6 +134,86 @@ namespace WeldaTec
         static bool Igual(object a, object b)
         {
             return Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A list whose SelectedValue is bound to a column with no value shows no item, as .NET's
+        /// does: Mono's loses its selection when its items are refilled, keeps showing the item's
+        /// text, and then takes DBNull as no change. So DBNull empties the list. And an item picked
+        /// from a bound list shows its text, as .NET's does: Mono's shows nothing when the code
+        /// has emptied the text and the item picked is the one still selected.
+        /// </summary>
+        class ListaSinValor : TypeDescriptionProvider
+        {
+            readonly System.Runtime.CompilerServices.ConditionalWeakTable<ComboBox, object> vistas = new System.Runtime.CompilerServices.ConditionalWeakTable<ComboBox, object>();
+
+            public ListaSinValor(TypeDescriptionProvider padre) : base(padre)
+            {
+            }
+
+            public override ICustomTypeDescriptor GetTypeDescriptor(Type tipo, object instancia)
+            {
+                ComboBox lista = instancia as ComboBox;
+                object vista;
+                if (lista != null && !vistas.TryGetValue(lista, out vista))
+                {
+                    vistas.Add(lista, null);
+                    lista.SelectionChangeCommitted += (s, e) =>
+                    {
+                        if (lista.SelectedIndex >= 0)
+                            lista.Text = lista.GetItemText(lista.SelectedItem);
+                    };
+                }
+                return new Propiedades(base.GetTypeDescriptor(tipo, instancia));
+            }
+
+            class Propiedades : CustomTypeDescriptor
+            {
+                public Propiedades(ICustomTypeDescriptor padre) : base(padre)
+                {
+                }
+
+                public override PropertyDescriptorCollection GetProperties()
+                {
+                    return GetProperties(null);
+                }
+
+                public override PropertyDescriptorCollection GetProperties(Attribute[] atributos)
+                {
+                    return new PropertyDescriptorCollection(base.GetProperties(atributos).Cast<PropertyDescriptor>()
+                        .Select(p => p.Name == "SelectedValue" ? new Valor(p) : p).ToArray());
+                }
+            }
+
+            class Valor : PropertyDescriptor
+            {
+                readonly PropertyDescriptor propiedad;
+
+                public Valor(PropertyDescriptor propiedad) : base(propiedad)
+                {
+                    this.propiedad = propiedad;
+                }
+
+                public override Type ComponentType { get { return propiedad.ComponentType; } }
+                public override bool IsReadOnly { get { return propiedad.IsReadOnly; } }
+                public override Type PropertyType { get { return propiedad.PropertyType; } }
+                public override bool CanResetValue(object componente) { return propiedad.CanResetValue(componente); }
+                public override object GetValue(object componente) { return propiedad.GetValue(componente); }
+                public override void ResetValue(object componente) { propiedad.ResetValue(componente); }
+                public override bool ShouldSerializeValue(object componente) { return propiedad.ShouldSerializeValue(componente); }
+
+                public override void SetValue(object componente, object valor)
+                {
+                    ComboBox lista = (ComboBox)componente;
+                    if (valor is DBNull)
+                    {
+                        lista.SelectedIndex = -1;
+                        lista.Text = "";
+                    }
+                    else
+                        propiedad.SetValue(componente, valor);
+                }
+            }
         }
 
         /// <summary>A yes/no column shown in a check box's CheckState.</summary>

@@ -112,6 +112,9 @@ namespace WeldaTec
         {
             weldatecDataSet ds = new weldatecDataSet();
             new EmpleadosTableAdapter().Fill(ds.Empleados);
+            // The list offers the teachers, by name first.
+            ds.Empleados.DefaultView.RowFilter = "EsProfesor = true";
+            ds.Empleados.Columns["ApellidosNombre"].SetOrdinal(0);
             DataRow profesor = Elegir.Fila(this, "Profesor", ds.Empleados);
             if (profesor == null)
                 return;
@@ -131,10 +134,12 @@ namespace WeldaTec
             weldatecDataSet ds = new weldatecDataSet();
             short cursoEscolar = short.Parse(global.cursoEscolar);
             new GruposTableAdapter().FillByCursoEscolar(ds.Grupos, cursoEscolar);
+            ds.Grupos.Columns["Grupo"].SetOrdinal(0);
             DataRow grupo = Elegir.Fila(this, "Grupo", ds.Grupos);
             if (grupo == null)
                 return;
             new IncidenciasGrupoTableAdapter().FillbyCursoEscolarGrupo(ds.IncidenciasGrupo, cursoEscolar, grupo["Grupo"].ToString());
+            ds.IncidenciasGrupo.Columns["ApellidosNombre"].SetOrdinal(0);
             DataRow incidencia = Elegir.Fila(this, "Incidencia", ds.IncidenciasGrupo);
             if (incidencia == null)
                 return;

@@ -40,14 +40,13 @@ namespace WeldaTec
             cursoEscolar = Int16.Parse(global.cursoEscolar);
             this.Text = "Añadir incidencia en alumnos de " + _grupo + _materia;
             this.sysIncidenciasTableAdapter.Fill(this.weldatecDataSet.SysIncidencias);
-         // The new incidence row must exist before the Guid is written, because guidTextBox is
-         // bound to that row's Guid column through this binding source, and before the pupils
-         // are loaded, whose first one fills GuidMatriculaMateria.
-         this.matriculasMateriasIncidenciasBindingSource.AddNew();
             // Only students matching this school year, group, subject and option are listed, so
             // grupo, materia and opcion must be set before the form loads.
             this.alumnosMatriculaMateriaTableAdapter.Fill(this.weldatecDataSet.AlumnosMatriculaMateria, cursoEscolar, _grupo, _materia, _opcion);
            apellidosNombreComboBox.Text = "";
+         // The new incidence row must exist before the Guid is written, because guidTextBox is
+         // bound to that row's Guid column through this binding source.
+         this.matriculasMateriasIncidenciasBindingSource.AddNew();
          guidTextBox.Text=Guid.NewGuid().ToString();
         }
 private void Aceptar_Click(object sender, EventArgs e)

@@ -124,7 +124,6 @@ namespace WeldaTec {
 						this.tipoIncidenciaComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.matriculasMateriasIncidenciasBindingSource, "TipoIncidencia", true));
 						this.tipoIncidenciaComboBox.DataSource = this.sysIncidenciasBindingSource;
 						this.tipoIncidenciaComboBox.DisplayMember = "descripcion";
-						this.tipoIncidenciaComboBox.FormatString = "t";
 						this.tipoIncidenciaComboBox.FormattingEnabled = true;
 						this.tipoIncidenciaComboBox.Location = new System.Drawing.Point(172, 70);
 						this.tipoIncidenciaComboBox.Name = "tipoIncidenciaComboBox";
@@ -177,6 +176,7 @@ namespace WeldaTec {
 						this.sesionesComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.matriculasMateriasIncidenciasBindingSource, "Hora", true));
 						this.sesionesComboBox.DataSource = this.sesionesBindingSource;
 						this.sesionesComboBox.DisplayMember = "HoraInicio";
+						this.sesionesComboBox.FormatString = "t";
 						this.sesionesComboBox.FormattingEnabled = true;
 						this.sesionesComboBox.Location = new System.Drawing.Point(172, 40);
 						this.sesionesComboBox.Name = "sesionesComboBox";

@@ -56,13 +56,36 @@ namespace Infragistics.Win.UltraWinEditors
 
         public string MaskInput { get; set; }
 
-        /// <summary>A change made by the user: the shown date, or null when unchecked.</summary>
+        /// <summary>
+        /// A change made by the user: the shown date, without the clock time the picker keeps
+        /// (the editor's date mask takes a date alone), or null when unchecked.
+        /// </summary>
         protected override void OnValueChanged(EventArgs eventargs)
         {
             if (asignando)
                 return;
-            valor = Checked ? (object)base.Value : null;
+            valor = Checked ? (object)base.Value.Date : null;
             base.OnValueChanged(eventargs);
+        }
+
+        /// <summary>
+        /// Ticking or clearing the box is a change of value, as .NET's picker reports it; Mono's
+        /// reports none.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            bool marcado = Checked;
+            base.OnMouseDown(e);
+            if (Checked != marcado)
+                OnValueChanged(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            bool marcado = Checked;
+            base.OnKeyPress(e);
+            if (Checked != marcado)
+                OnValueChanged(e);
         }
 
         public void BeginInit()
