@@ -141,6 +141,61 @@ namespace WeldaTec.Tests
         }
 
         [Fact]
+        public void MateriasPorEstudioNombranCadaDescripcionConSuTabla()
+        {
+            Datos();
+            AuxiliaresListados f = Listado<AuxiliaresListados>("Tablas auxiliares", 10);
+            string texto = string.Join("\n", Pantalla(f));
+            Assert.Contains("Materias.Descripcion=Matemáticas", texto);
+            Assert.Contains("Estudios.Descripcion=Secundaria", texto);
+        }
+
+        [Fact]
+        public void EstadisticasPorGrupoAArchivoUnArchivoPorGrupo()
+        {
+            Datos();
+            Guid otro = Guid.NewGuid(), marta = Guid.NewGuid(), matriculaMarta = Guid.NewGuid(), materia = Guid.NewGuid();
+            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 'Segundo B')", otro);
+            Sql("INSERT INTO GruposEvaluaciones (Guid, GuidGrupo, Evaluacion, TipoEvaluacion, Abierta) VALUES (?, ?, 1, 1, 1)", Guid.NewGuid(), otro);
+            Sql("INSERT INTO GruposMaterias (Guid, GuidGrupo, Materia, Opcion, reglada, GuidProfesor) VALUES (?, ?, 'MAT', 0, 1, ?)", Guid.NewGuid(), otro, profesor);
+            Sql("INSERT INTO Alumnos (Guid, ApellidosNombre) VALUES (?, 'Marta')", marta);
+            Sql("INSERT INTO Matriculas (Guid, GuidAlumno, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, OrdenEnGrupo, TipoMatricula, Turno, EstadoMatricula) VALUES (?, ?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 1, 'O', 'M', 'A')", matriculaMarta, marta);
+            Sql("INSERT INTO MatriculasMaterias (Guid, GuidMatricula, Materia, Opcion) VALUES (?, ?, 'MAT', 0)", materia, matriculaMarta);
+            Sql("INSERT INTO MatriculasMateriasEvaluaciones (Guid, GuidMatriculaMateria, Evaluacion, Nota, NotaRecuperacion) VALUES (?, ?, 1, '5', '-')", Guid.NewGuid(), materia);
+            NotasListados f = Listado<NotasListados>("Notas: estadísticas", 0);
+            Elige(Control<ComboBox>(f, "cDGrupo"), "1A");
+            Elige(Control<ComboBox>(f, "cHGrupo"), "2B");
+            Control<CheckBox>(f, "chkPorGrupo").Checked = true;
+            Assert.Empty(Mensajes(() => Control<Button>(f, "bExportar").PerformClick()));
+            string primero = File.ReadAllText(Diseño("EstadisticaNotasMaterias.txt")), segundo = File.ReadAllText(Diseño("EstadisticaNotasMaterias.2.txt"));
+            Assert.Contains("Proyecto.TrabajoActual: 1A", primero);
+            Assert.Contains("Proyecto.TrabajoActual: 2B", segundo);
+        }
+
+        [Fact]
+        public void ActasConUnAlumnoSinNotasImprimenElRestoDelGrupo()
+        {
+            Datos();
+            Padres();
+            Sql("DELETE FROM MatriculasMateriasEvaluaciones WHERE GuidMatriculaMateria IN (SELECT Guid FROM MatriculasMaterias WHERE GuidMatricula = ?)", matricula[1]);
+            Menu("Grupos");
+            string[] paginas = null;
+            AlAbrir<GruposListados>(g =>
+            {
+                Control<ComboBox>(g, "cModelo").SelectedIndex = 0;
+                Elige(Control<ComboBox>(g, "cDGrupo"), "1A");
+                paginas = Pantalla(g);
+                g.Close();
+            });
+            Abierto<Grupos>().Controls.OfType<BindingNavigator>().Single().Items["Informes"].PerformClick();
+            Assert.Null(fallo);
+            string texto = string.Join("\n", paginas);
+            Assert.Contains("Matricula.OrdenEnGrupo=1", texto);
+            Assert.Contains("Matricula.OrdenEnGrupo=2", texto);
+            Assert.Contains("Proyecto.Ultimo=True", texto);
+        }
+
+        [Fact]
         public void ListadoDeAlumnadoDesdeGrupos()
         {
             Datos();

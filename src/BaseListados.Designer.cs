@@ -380,6 +380,7 @@ namespace WeldaTec
             this.cRama.DisplayMember = "Descripcion";
             this.cRama.ValueMember = "Rama";
             this.cRama.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cRama.SelectedIndexChanged += new System.EventHandler(this.cRama_SelectedIndexChanged);
             // 
             // lEspecialidad
             // 

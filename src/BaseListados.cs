@@ -104,7 +104,13 @@ namespace WeldaTec
         protected void SelAlumnos(bool ver)
         {
             if (!tabs.TabPages.Contains(pGrupos))
+            {
+                TabPage vista = tabs.SelectedTab;
                 tabs.TabPages.Insert(0, pGrupos);
+                // Mono selects the tab inserted before the page shown, which stays shown.
+                if (vista != null)
+                    tabs.SelectedTab = vista;
+            }
             pAlumnos.Visible = ver;
         }
 
@@ -150,12 +156,12 @@ namespace WeldaTec
         /// <summary>Sin alumnado a la vista, el rango va del primero al último de cada grupo.</summary>
         protected int dAlumno
         {
-            get { return pAlumnos.Visible ? (int)nDAlumno.Value : 0; }
+            get { return pAlumnos.Visible ? (int)Enlaces.Valor(nDAlumno) : 0; }
         }
 
         protected int hAlumno
         {
-            get { return pAlumnos.Visible ? (int)nHAlumno.Value : 999; }
+            get { return pAlumnos.Visible ? (int)Enlaces.Valor(nHAlumno) : 999; }
         }
 
         protected string dNombreAlumno
@@ -236,7 +242,13 @@ namespace WeldaTec
         private void cEstudio_SelectedIndexChanged(object sender, EventArgs e)
         {
             ramasBindingSource.Filter = "Estudio = '" + Valor(cEstudio).Replace("'", "''") + "'";
-            especialidadesBindingSource.Filter = ramasBindingSource.Filter;
+            cRama_SelectedIndexChanged(sender, e);
+        }
+
+        /// <summary>The specialities offered are those of the study and branch chosen.</summary>
+        private void cRama_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            especialidadesBindingSource.Filter = ramasBindingSource.Filter + " AND Rama = '" + Valor(cRama).Replace("'", "''") + "'";
         }
 
         private void cTest_SelectedIndexChanged(object sender, EventArgs e)

@@ -126,6 +126,18 @@ namespace WeldaTec
                 lista.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// The number a NumericUpDown shows: .NET's Value takes the text the user typed as soon
+        /// as it is read, Mono's only after Enter.
+        /// </summary>
+        public static decimal Valor(NumericUpDown numero)
+        {
+            decimal escrito;
+            if (decimal.TryParse(numero.Text, out escrito))
+                numero.Value = Math.Max(numero.Minimum, Math.Min(numero.Maximum, escrito));
+            return numero.Value;
+        }
+
         static object Miembro(object item, string nombre)
         {
             return TypeDescriptor.GetProperties(item).Find(nombre, true).GetValue(item);

@@ -12,6 +12,7 @@ namespace WeldaTec
     {
         private System.ComponentModel.IContainer components = null;
         private ComboBox cModelo;
+        private ComboBox cTipoEvaluacion;
 
         public GruposListados()
         {
@@ -55,10 +56,11 @@ namespace WeldaTec
             motor.filtro = Filtro.cursoEscolar_Grupos;
             motor.orden = Orden.Seccion_Alumno;
             motor.Evaluacion = Evaluacion;
-            motor.TipoEvaluacion = Evaluacion;
+            motor.TipoEvaluacion = Convert.ToInt32(cTipoEvaluacion.SelectedValue);
             motor.IsMasterDetail = cModelo.SelectedIndex == 0 || cModelo.SelectedIndex == 4;
             motor.titulo = cModelo.Text;
-            motor.descripcionFiltro = dGrupo != "" ? "Desde " + dGrupo + " hasta " + hGrupo : "Todos los grupos";
+            // Without a group range the pupils' subjects list no group.
+            motor.descripcionFiltro = dGrupo != "" ? "Desde " + dGrupo + " hasta " + hGrupo : cModelo.SelectedIndex == 4 ? "Ningún grupo" : "Todos los grupos";
             motor.descripcionOrden = "Ordenado por grupo y número";
             switch (cModelo.SelectedIndex)
             {
@@ -91,6 +93,10 @@ namespace WeldaTec
             SelTab(0);
             SelAlumnos(false);
             SelEvaluacion(true);
+            // The record sheets keep the evaluations of the type chosen here.
+            weldatecDataSet.SysTiposEvaluacionDataTable tipos = new weldatecDataSet.SysTiposEvaluacionDataTable();
+            new weldatecDataSetTableAdapters.SysTiposEvaluacionTableAdapter().Fill(tipos);
+            cTipoEvaluacion.DataSource = tipos;
         }
 
         protected override void Dispose(bool disposing)
@@ -107,8 +113,11 @@ namespace WeldaTec
         private void InitializeComponent()
         {
             System.Windows.Forms.Label label2;
+            System.Windows.Forms.Label lTipo;
             this.cModelo = new System.Windows.Forms.ComboBox();
+            this.cTipoEvaluacion = new System.Windows.Forms.ComboBox();
             label2 = new System.Windows.Forms.Label();
+            lTipo = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // cModelo
@@ -126,6 +135,23 @@ namespace WeldaTec
             this.cModelo.Size = new System.Drawing.Size(277, 21);
             this.cModelo.TabIndex = 126;
             // 
+            // cTipoEvaluacion
+            // 
+            this.cTipoEvaluacion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cTipoEvaluacion.DisplayMember = "Descripcion";
+            this.cTipoEvaluacion.ValueMember = "TipoEvaluacion";
+            this.cTipoEvaluacion.Location = new System.Drawing.Point(550, 7);
+            this.cTipoEvaluacion.Name = "cTipoEvaluacion";
+            this.cTipoEvaluacion.Size = new System.Drawing.Size(108, 21);
+            this.cTipoEvaluacion.TabIndex = 128;
+            // 
+            // lTipo
+            // 
+            lTipo.AutoSize = true;
+            lTipo.Location = new System.Drawing.Point(515, 10);
+            lTipo.Name = "lTipo";
+            lTipo.Text = "Tipo";
+            // 
             // label2
             // 
             label2.AutoSize = true;
@@ -142,6 +168,8 @@ namespace WeldaTec
             this.ClientSize = new System.Drawing.Size(670, 327);
             this.Controls.Add(this.cModelo);
             this.Controls.Add(label2);
+            this.Controls.Add(this.cTipoEvaluacion);
+            this.Controls.Add(lTipo);
             this.Name = "GruposListados";
             this.Text = "Listados de grupos";
             this.Load += new System.EventHandler(this.GruposListados_Load);

@@ -1316,7 +1316,7 @@ namespace WeldaTec
 			for (int i = 0; i < drl.FieldCount; i++)
 			{
 				campo = drl.GetName(i).Replace("_", ".").ToString();
-				addData(AsFields, campo, drl.GetValue(i), dr.GetValue(i).GetType().ToString());
+				addData(AsFields, campo, drl.GetValue(i), drl.GetValue(i).GetType().ToString());
 			}
 		}
 
@@ -2299,28 +2299,29 @@ namespace WeldaTec
 										do
 										{
 											DefineData(true);
-											if (ObtenerLineas(dr.GetValue(0).ToString()))
+											string alumno = dr.GetValue(0).ToString(), grupoAlumno = dr.GetValue(1).ToString();
+											// For record sheets, the next master row is read once per
+											// student, before the student's lines print, so
+											// Proyecto.Ultimo can mark the last student. The outer loop
+											// is driven by auxBool instead of a second dr.Read.
+											auxBool = dr.Read();
+											LL.Fields.Add("Proyecto.Ultimo", !auxBool);
+											if (ObtenerLineas(alumno))
 											{
 												do
 												{
-													if (campo != dr.GetValue(1).ToString())
+													if (campo != grupoAlumno)
 													{
 														do
 														{
 														} while (!LL.Core.LlPrint());
-														campo = dr.GetValue(1).ToString();
+														campo = grupoAlumno;
 													}
 													DefineLineas(true);
-													if (ObtenerColumnas(dr.GetValue(0).ToString(), drl.GetValue(0).ToString()))
+													if (ObtenerColumnas(alumno, drl.GetValue(0).ToString()))
 													{
 														DefineColumnas(false, true);
 														drc.Close();
-														// For record sheets, the next master row is read
-														// here so Proyecto.Ultimo can mark the last student
-														// before the row is printed. The outer loop is
-														// driven by auxBool instead of a second dr.Read.
-														auxBool = dr.Read();
-														LL.Fields.Add("Proyecto.Ultimo", !auxBool);
 													}
 													while (LL.Core.LlPrintFields() == RepetirDatos) LL.Core.LlPrint();
 												} while (drl.Read());

@@ -110,6 +110,8 @@ namespace combit.ListLabel15
         private LlPrintMode modo;
         private string exportacion;
         private readonly List<StringBuilder> paginas = new List<StringBuilder>();
+        /// <summary>The printer and export jobs this engine has written, each to a file of its own.</summary>
+        private int escritos;
 
         internal LlCore(ListLabel ll)
         {
@@ -176,7 +178,11 @@ namespace combit.ListLabel15
             return 0;
         }
 
-        /// <summary>The preview gets the pages; a printer or export job writes them beside the template.</summary>
+        /// <summary>
+        /// The preview gets the pages; a printer or export job writes them beside the template,
+        /// the engine's first job as &lt;model&gt;.txt and the next ones (a job per group) as
+        /// &lt;model&gt;.2.txt, &lt;model&gt;.3.txt…
+        /// </summary>
         public int LlPrintEnd(int percent)
         {
             if (plantilla == null)
@@ -188,7 +194,7 @@ namespace combit.ListLabel15
             }
             else
             {
-                string salida = Path.ChangeExtension(plantilla, ".txt");
+                string salida = Path.ChangeExtension(plantilla, ++escritos == 1 ? ".txt" : "." + escritos + ".txt");
                 Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(salida)));
                 File.WriteAllText(salida, string.Join("\f" + Environment.NewLine, paginas.Select(p => p.ToString())));
             }

@@ -343,7 +343,19 @@ namespace System.Data.OleDb
             object v = lector.GetValue(i);
             return v is long && (long)v >= int.MinValue && (long)v <= int.MaxValue ? (object)(int)(long)v : v;
         }
-        public string GetName(int i) { return lector.GetName(i); }
+        /// <summary>
+        /// A name that two columns of the result share comes as Table.Column, as Jet names them;
+        /// SQLite gives the bare name twice.
+        /// </summary>
+        public string GetName(int i)
+        {
+            string nombre = lector.GetName(i);
+            int iguales = 0;
+            for (int j = 0; j < lector.FieldCount; j++)
+                if (string.Equals(lector.GetName(j), nombre, StringComparison.OrdinalIgnoreCase))
+                    iguales++;
+            return iguales < 2 ? nombre : lector.GetSchemaTable().Rows[i]["BaseTableName"] + "." + nombre;
+        }
         public int GetOrdinal(string name) { return lector.GetOrdinal(name); }
         public void Close() { lector.Close(); }
     }
