@@ -11,7 +11,8 @@ namespace WeldaTec
     /// The forms bind text boxes, lists and check boxes to typed columns that may hold no value.
     /// .NET's Binding shows DBNull as empty, stores an empty box as DBNull and shows a yes/no
     /// column in a CheckState by itself; Mono's Binding turns values through TypeConverters only,
-    /// so these converters give it the same results.
+    /// so these converters give it the same results. The methods below give the forms' grids,
+    /// lists and number boxes .NET's results where Mono's give others.
     /// </summary>
     static class Enlaces
     {
