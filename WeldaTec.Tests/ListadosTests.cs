@@ -148,6 +148,8 @@ namespace WeldaTec.Tests
             string texto = string.Join("\n", Pantalla(f));
             Assert.Contains("Materias.Descripcion=Matemáticas", texto);
             Assert.Contains("Estudios.Descripcion=Secundaria", texto);
+            Assert.Contains("Ramas.Descripcion=Secundaria", texto);
+            Assert.Contains("Especialidades.Descripcion=Secundaria", texto);
         }
 
         [Fact]

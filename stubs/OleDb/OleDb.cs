@@ -345,17 +345,19 @@ namespace System.Data.OleDb
         }
         /// <summary>
         /// A name that two columns of the result share comes as Table.Column, as Jet names them;
-        /// SQLite gives the bare name twice.
+        /// SQLite gives the bare name twice, or Name:1, Name:2 where the name repeats inside a
+        /// parenthesised join.
         /// </summary>
         public string GetName(int i)
         {
-            string nombre = lector.GetName(i);
+            string nombre = Nombre(i);
             int iguales = 0;
             for (int j = 0; j < lector.FieldCount; j++)
-                if (string.Equals(lector.GetName(j), nombre, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(Nombre(j), nombre, StringComparison.OrdinalIgnoreCase))
                     iguales++;
             return iguales < 2 ? nombre : lector.GetSchemaTable().Rows[i]["BaseTableName"] + "." + nombre;
         }
+        private string Nombre(int i) { return Regex.Replace(lector.GetName(i), @":\d+$", ""); }
         public int GetOrdinal(string name) { return lector.GetOrdinal(name); }
         public void Close() { lector.Close(); }
     }
