@@ -221,20 +221,18 @@ namespace WeldaTec.Tests
         }
 
         /// <summary>
-        /// Picks the item with that value in a combo, as the user does from its list, which raises
-        /// SelectedIndexChanged even for the item already selected.
+        /// Picks the item with that value in a combo, as the user does from its list: Mono's list
+        /// selects it, commits the choice, and raises SelectedIndexChanged even for the item
+        /// already selected.
         /// </summary>
         protected static void Elige(ComboBox combo, object valor)
         {
             Editar(combo, () =>
             {
-                if (Equals(combo.SelectedValue, valor))
-                {
-                    combo.Text = combo.GetItemText(combo.SelectedItem);
-                    typeof(ComboBox).GetMethod("OnSelectedIndexChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
-                }
-                else
-                    combo.SelectedValue = valor;
+                bool igual = Equals(combo.SelectedValue, valor);
+                combo.SelectedValue = valor;
+                foreach (string evento in igual ? new[] { "OnSelectionChangeCommitted", "OnSelectedValueChanged", "OnSelectedIndexChanged" } : new[] { "OnSelectionChangeCommitted" })
+                    typeof(ComboBox).GetMethod(evento, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
             });
         }
 

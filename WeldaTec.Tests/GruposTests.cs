@@ -257,5 +257,23 @@ namespace WeldaTec.Tests
             Assert.Equal(new[] { "¿Guardar cambios realizados en este grupo?" }, mensajes);
             Assert.Equal("10", Nota("Nota", 0, "MAT", 2));
         }
+
+        [Fact]
+        public void ProfesoresMuestraLasEvaluacionesDeLaMateriaElegida()
+        {
+            Datos();
+            Sql("UPDATE GruposMateriasEvaluaciones SET Cursa = 0 WHERE Evaluacion = 2 AND GuidGrupoMateria IN (SELECT Guid FROM GruposMaterias WHERE Materia = 'LEN')");
+            Menu("Grupos");
+            Grupos f = Abierto<Grupos>();
+            DataGridView materias = Control<DataGridView>(f, "gruposMateriasDataGridView"), profesores = Control<DataGridView>(f, "gruposMateriasEvaluacionesDataGridView");
+            foreach (string materia in new[] { "LEN", "MAT" })
+            {
+                Pestaña(f, 2);
+                materias.CurrentCell = materias.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["Materia"].Equals(materia)).Cells[2];
+                Pestaña(f, 8);
+                Application.DoEvents();
+                Assert.Equal(new[] { "1 True", "2 " + (materia == "MAT") }, profesores.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].FormattedValue + " " + r.Cells[3].FormattedValue));
+            }
+        }
     }
 }

@@ -40,6 +40,7 @@ namespace WeldaTec
         public AñadirRespuesta()
         {
             InitializeComponent();
+            Enlaces.Eleccion(dGrupo);
         }
 
         private void AñadirRespuesta_Load(object sender, EventArgs e)

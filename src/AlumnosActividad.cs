@@ -16,6 +16,7 @@ namespace WeldaTec
         public AlumnosActividad()
         {
             InitializeComponent();
+            Enlaces.Eleccion(actividadComboBox);
         }       
 
         private void AlumnosActividad_Load(object sender, EventArgs e)

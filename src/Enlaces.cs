@@ -12,7 +12,7 @@ namespace WeldaTec
     /// .NET's Binding shows DBNull as empty, stores an empty box as DBNull and shows a yes/no
     /// column in a CheckState by itself; Mono's Binding turns values through TypeConverters only,
     /// so these converters give it the same results. The methods below give the forms' grids,
-    /// lists and number boxes .NET's results where Mono's give others.
+    /// lists, number boxes and related binding sources .NET's results where Mono's give others.
     /// </summary>
     static class Enlaces
     {
@@ -118,6 +118,31 @@ namespace WeldaTec
         }
 
         /// <summary>
+        /// A binding source over a relation of another binding source, as .NET keeps it. Mono's
+        /// drops the relation while the parent's list does not hold it (no row current above,
+        /// as in InitializeComponent) and then lists the parent's rows; and when the parent's
+        /// list is changed, it reads the parent's current row while the parent's position is still
+        /// -1 from an empty list, which throws. So the parent goes to its first row first, as
+        /// .NET's does, and the relation is set again once the parent's list holds it.
+        /// </summary>
+        public static void Relacion(BindingSource hijo, string relacion)
+        {
+            BindingSource padre = (BindingSource)hijo.DataSource;
+            // Let go, so that this handler comes before the relation's own.
+            hijo.DataSource = null;
+            padre.CurrencyManager.MetaDataChanged += (s, e) =>
+            {
+                if (padre.Position < 0 && padre.Count > 0)
+                    padre.Position = 0;
+                if (hijo.DataMember == "" && ListBindingHelper.GetListItemProperties(padre).Find(relacion, false) != null)
+                {
+                    hijo.DataSource = padre;
+                    hijo.DataMember = relacion;
+                }
+            };
+        }
+
+        /// <summary>
         /// Mono leaves a list whose rows were just filled with nothing selected, where .NET
         /// selects its first item and raises SelectedIndexChanged: this selects it.
         /// </summary>
@@ -150,11 +175,23 @@ namespace WeldaTec
         }
 
         /// <summary>
+        /// An item picked from a list shows its text, as .NET's does: Mono's shows nothing when
+        /// the code has emptied the text and the item picked is the one still selected.
+        /// </summary>
+        public static void Eleccion(ComboBox lista)
+        {
+            lista.SelectionChangeCommitted += (s, e) =>
+            {
+                if (lista.SelectedIndex >= 0)
+                    lista.Text = lista.GetItemText(lista.SelectedItem);
+            };
+        }
+
+        /// <summary>
         /// A list whose SelectedValue is bound to a column with no value shows no item, as .NET's
         /// does: Mono's loses its selection when its items are refilled, keeps showing the item's
         /// text, and then takes DBNull as no change. So DBNull empties the list. And an item picked
-        /// from a bound list shows its text, as .NET's does: Mono's shows nothing when the code
-        /// has emptied the text and the item picked is the one still selected.
+        /// from a bound list shows its text (Eleccion).
         /// </summary>
         class ListaSinValor : TypeDescriptionProvider
         {
@@ -171,11 +208,7 @@ namespace WeldaTec
                 if (lista != null && !vistas.TryGetValue(lista, out vista))
                 {
                     vistas.Add(lista, null);
-                    lista.SelectionChangeCommitted += (s, e) =>
-                    {
-                        if (lista.SelectedIndex >= 0)
-                            lista.Text = lista.GetItemText(lista.SelectedItem);
-                    };
+                    Eleccion(lista);
                 }
                 return new Propiedades(base.GetTypeDescriptor(tipo, instancia));
             }

@@ -22,6 +22,7 @@ namespace WeldaTec
         {
             InitializeComponent();
             Enlaces.Filas(gruposHorariosDataGridView, gruposHorariosDataGridView_UserAddedRow);
+            Enlaces.Relacion(gruposMateriasEvaluacionesBindingSource1, "GruposMateriasGruposMateriasEvaluaciones");
         }
 
         /// <summary>

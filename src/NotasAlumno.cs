@@ -23,6 +23,7 @@ namespace WeldaTec
         public NotasAlumno()
         {
             InitializeComponent();
+            Enlaces.Eleccion(dGrupo);
         }
 
         private void NotasAlumno_Load(object sender, EventArgs e)

@@ -23,6 +23,7 @@ namespace WeldaTec {
 
         public NotasGrupo() {
             InitializeComponent();
+            Enlaces.Eleccion(dGrupo);
         }
 
         private void NotasGrupo_Load(object sender, EventArgs e) {

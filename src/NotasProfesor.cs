@@ -26,6 +26,7 @@ namespace WeldaTec
         public NotasProfesor()
         {
             InitializeComponent();
+            Enlaces.Eleccion(cProfesor);
         }
 
         private void NotasProfesor_Load(object sender, EventArgs e)
