@@ -275,5 +275,22 @@ namespace WeldaTec.Tests
                 Assert.Equal(new[] { "1 True", "2 " + (materia == "MAT") }, profesores.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].FormattedValue + " " + r.Cells[3].FormattedValue));
             }
         }
+
+        [Fact]
+        public void GuardaElCampoQueTieneElFocoYSigueMostrandoLasListas()
+        {
+            Datos();
+            Sql("UPDATE Grupos SET GuidTutor = ?", profesor);
+            Sql("INSERT INTO Empleados (Guid, ApellidosNombre, EsProfesor) VALUES (?, 'Zapata, Zoe', 1)", Guid.NewGuid());
+            Menu("Grupos");
+            Grupos f = Abierto<Grupos>();
+            TextBox descripcion = Control<TextBox>(f, "descripcionTextBox");
+            f.ActiveControl = descripcion;
+            descripcion.Text = "Primero Alfa";
+            Navegador(f, "empleadosBindingNavigatorSaveItem");
+            Assert.Equal(1L, Cuenta("Grupos WHERE Descripcion = 'Primero Alfa'"));
+            Assert.Equal(profesor, Control<ComboBox>(f, "guidTutorComboBox").SelectedValue);
+            Assert.Equal("Lengua", Control<ComboBox>(f, "cMateriaActual").Text);
+        }
     }
 }

@@ -619,7 +619,7 @@ namespace WeldaTec
                 // Validate pushes pending edits from the focused control into the row, and EndEdit
                 // commits the row. Both must run before Update, or the last edit may not be
                 // written.
-                this.Validate();
+                Enlaces.Validar(this);
                 this.actividadesAlumnosBindingSource.EndEdit();
                 actividadesAlumnosTableAdapter.Update(this.weldatecDataSet.ActividadesAlumnos);
                 this.Close();

@@ -40,7 +40,7 @@ namespace WeldaTec
             {
                 // Validate pushes the last edited control's value into the row before EndEdit
                 // commits it for Update.
-                this.Validate();
+                Enlaces.Validar(this);
                 this.actividadesAlumnosBindingSource.EndEdit();
                 this.actividadesAlumnosTableAdapter.Update(this.weldatecDataSet.ActividadesAlumnos);
                 Close();

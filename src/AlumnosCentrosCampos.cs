@@ -16,7 +16,7 @@ namespace WeldaTec
         {
             // Validate and EndEdit push any cell still being edited into the table first;
             // otherwise Update would miss that change.
-            this.Validate();
+            Enlaces.Validar(this);
             this.alumnosCentroCamposDataGridView.EndEdit();
             this.alumnosCentroCamposBindingSource.EndEdit();
             this.alumnosCentroCamposTableAdapter.Update(this.weldatecDataSet.AlumnosCentroCampos);

@@ -161,7 +161,7 @@ namespace WeldaTec
                 {
                     // Validate pushes the focused control's value into the row, and EndEdit
                     // commits the row to the table so Update inserts it.
-                    Validate();
+                    Enlaces.Validar(this);
                     this.rConceptosMatriculasBindingSource.EndEdit();
                     this.rConceptosMatriculasTableAdapter.Update(this.weldatecDataSet.RConceptosMatriculas);
 

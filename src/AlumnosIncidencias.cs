@@ -64,7 +64,7 @@ namespace WeldaTec
             {
                 // Validate pushes the focused control's value into the row, and EndEdit commits
                 // the row added in Load. Without them, Update has nothing new to save.
-                this.Validate();
+                Enlaces.Validar(this);
                 matriculasMateriasIncidenciasBindingSource.EndEdit();
                 matriculasMateriasIncidenciasTableAdapter.Update(this.weldatecDataSet.MatriculasMateriasIncidencias);
             }

@@ -99,7 +99,7 @@ namespace WeldaTec
         /// </summary>
         private void Grabar()
         {
-            this.Validate();
+            Enlaces.Validar(this);
             this.matriculasBindingSource.EndEdit();
             this.matriculasTableAdapter.Update(this.weldatecDataSet.Matriculas);
         }

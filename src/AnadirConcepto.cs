@@ -40,7 +40,7 @@ namespace WeldaTec
             try
             {
                 // Commits control values into the row so Update inserts it.
-                this.Validate();
+                Enlaces.Validar(this);
                 this.rConceptosBindingSource.EndEdit();
                 rConceptosTableAdapter.Update(this.weldatecDataSet.RConceptos);
                 this.Close();

@@ -28,7 +28,7 @@ namespace WeldaTec
 		{
 			// Validate pushes the focused control's pending text into its binding; without it the
 			// last edit may be missing from the save.
-			this.Validate();
+			Enlaces.Validar(this);
 
 			this.centroBindingSource.EndEdit();
 			// If this Update throws, Sesiones is not saved and the form stays open.

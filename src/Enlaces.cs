@@ -12,7 +12,8 @@ namespace WeldaTec
     /// .NET's Binding shows DBNull as empty, stores an empty box as DBNull and shows a yes/no
     /// column in a CheckState by itself; Mono's Binding turns values through TypeConverters only,
     /// so these converters give it the same results. The methods below give the forms' grids,
-    /// lists, number boxes and related binding sources .NET's results where Mono's give others.
+    /// lists, number boxes, related binding sources and Validate .NET's results where Mono's give
+    /// others.
     /// </summary>
     static class Enlaces
     {
@@ -143,6 +144,23 @@ namespace WeldaTec
         }
 
         /// <summary>
+        /// Validate, as .NET's: the focused control and those holding it write their values to
+        /// their bindings. Mono's ContainerControl.Validate does nothing, and a save from a toolbar
+        /// or by Enter takes the focus from no field.
+        /// </summary>
+        public static void Validar(ContainerControl formulario)
+        {
+            Control control = formulario.ActiveControl;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+                control = ((ContainerControl)control).ActiveControl;
+            for (; control != null && control != formulario; control = control.Parent)
+                if (control.CausesValidation)
+                    foreach (Binding enlace in control.DataBindings)
+                        if (enlace.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                            enlace.WriteValue();
+        }
+
+        /// <summary>
         /// Mono leaves a list whose rows were just filled with nothing selected, where .NET
         /// selects its first item and raises SelectedIndexChanged: this selects it.
         /// </summary>
@@ -188,10 +206,35 @@ namespace WeldaTec
         }
 
         /// <summary>
+        /// A list whose items are filled again from its binding source (as a save's AcceptChanges
+        /// does) shows the source's current item, as .NET's does, and a bound list the value its
+        /// column holds: Mono's shows none, and a bound list then stores none.
+        /// </summary>
+        public static void Relleno(ComboBox lista)
+        {
+            EventHandler fuente = (s, e) =>
+            {
+                BindingSource origen = lista.DataSource as BindingSource;
+                if (origen != null)
+                    origen.ListChanged += (o, a) =>
+                    {
+                        if (a.ListChangedType != ListChangedType.Reset || lista.DataSource != origen)
+                            return;
+                        if (lista.SelectedIndex < 0 && origen.Position >= 0)
+                            lista.SelectedIndex = origen.Position;
+                        foreach (Binding enlace in lista.DataBindings)
+                            enlace.ReadValue();
+                    };
+            };
+            lista.DataSourceChanged += fuente;
+            fuente(lista, EventArgs.Empty);
+        }
+
+        /// <summary>
         /// A list whose SelectedValue is bound to a column with no value shows no item, as .NET's
         /// does: Mono's loses its selection when its items are refilled, keeps showing the item's
         /// text, and then takes DBNull as no change. So DBNull empties the list. And an item picked
-        /// from a bound list shows its text (Eleccion).
+        /// from a bound list shows its text (Eleccion), and a list filled again its item (Relleno).
         /// </summary>
         class ListaSinValor : TypeDescriptionProvider
         {
@@ -209,6 +252,7 @@ namespace WeldaTec
                 {
                     vistas.Add(lista, null);
                     Eleccion(lista);
+                    Relleno(lista);
                 }
                 return new Propiedades(base.GetTypeDescriptor(tipo, instancia));
             }

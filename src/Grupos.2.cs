@@ -23,6 +23,7 @@ namespace WeldaTec
             InitializeComponent();
             Enlaces.Filas(gruposHorariosDataGridView, gruposHorariosDataGridView_UserAddedRow);
             Enlaces.Relacion(gruposMateriasEvaluacionesBindingSource1, "GruposMateriasGruposMateriasEvaluaciones");
+            Enlaces.Relleno(cMateriaActual);
         }
 
         /// <summary>
@@ -51,7 +52,7 @@ namespace WeldaTec
         {
             // Validate and EndEdit push pending edits in bound controls into the rows, otherwise
             // GetChanges below would miss them.
-            this.Validate();
+            Enlaces.Validar(this);
             this.gruposBindingSource.EndEdit();
             this.gruposMateriasBindingSource.EndEdit();
             this.gruposEvaluacionesBindingSource.EndEdit();

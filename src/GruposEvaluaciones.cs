@@ -39,7 +39,7 @@ namespace WeldaTec
         {
             try
             {
-                Validate();
+                Enlaces.Validar(this);
                 gruposEvaluacionesBindingSource.EndEdit();
                 gruposEvaluacionesTableAdapter.Update(weldatecDataSet.GruposEvaluaciones);
             }

@@ -77,7 +77,7 @@ private void Grabar()
     {
         // Validate pushes pending control edits, EndEdit commits the row to the table, and only
         // then can Update send it to the database.
-        this.Validate();
+        Enlaces.Validar(this);
         this.matriculasMateriasIncidenciasBindingSource.EndEdit();
         this.matriculasMateriasIncidenciasTableAdapter.Update(this.weldatecDataSet.MatriculasMateriasIncidencias);
     }

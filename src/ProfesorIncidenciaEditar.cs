@@ -47,7 +47,7 @@ namespace WeldaTec {
 				private void Aceptar_Click(object sender, EventArgs e) {
 						// Validate and EndEdit commit the value still being edited in the focused
 						// control to the row, otherwise Update would miss the last change.
-						this.Validate(); 
+						Enlaces.Validar(this);
 						matriculasMateriasIncidenciasBindingSource.EndEdit(); 
 						matriculasMateriasIncidenciasTableAdapter.Update(this.weldatecDataSet.MatriculasMateriasIncidencias);
 						this.Close();
