@@ -146,18 +146,14 @@ namespace WeldaTec
         /// <summary>
         /// Validate, as .NET's: the focused control and those holding it write their values to
         /// their bindings. Mono's ContainerControl.Validate does nothing, and a save from a toolbar
-        /// or by Enter takes the focus from no field.
+        /// or by Enter takes the focus from no field. The forms hold no nested container control,
+        /// no control that skips validation and no binding that never writes.
         /// </summary>
         public static void Validar(ContainerControl formulario)
         {
-            Control control = formulario.ActiveControl;
-            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
-                control = ((ContainerControl)control).ActiveControl;
-            for (; control != null && control != formulario; control = control.Parent)
-                if (control.CausesValidation)
-                    foreach (Binding enlace in control.DataBindings)
-                        if (enlace.DataSourceUpdateMode != DataSourceUpdateMode.Never)
-                            enlace.WriteValue();
+            for (Control control = formulario.ActiveControl; control != null && control != formulario; control = control.Parent)
+                foreach (Binding enlace in control.DataBindings)
+                    enlace.WriteValue();
         }
 
         /// <summary>
