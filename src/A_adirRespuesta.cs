@@ -85,7 +85,7 @@ namespace WeldaTec
         {
             // The button already returns OK, so with no student chosen the dialog still closes as
             // OK without setting the Guids. Callers cannot rely on the Guids being set.
-            if (cAlumnos.Text != "") {
+            if (cAlumnos.Text != "" && cTest.SelectedValue != null && cAlumnos.SelectedValue != null) {
                 test = cTest.Text;
                 grupo = dGrupo.Text;
                 guidTest = (Guid)cTest.SelectedValue;
