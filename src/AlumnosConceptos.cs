@@ -21,6 +21,11 @@ namespace WeldaTec
         /// </summary>
         private string _alumno;
 
+        /// <summary>
+        /// indica si el último grabado terminó correctamente
+        /// </summary>
+        private bool _grabado;
+
         #endregion
 
         #region Constructors
@@ -148,8 +153,11 @@ namespace WeldaTec
             {
                 // Grabar shows its own error message and does not rethrow.
                 this.Grabar();
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
-                this.Close();
+                if (_grabado)
+                {
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    this.Close();
+                }
             }
         }
 
@@ -157,6 +165,7 @@ namespace WeldaTec
         private void Grabar()
         {
                 this.Cursor = Cursors.WaitCursor;
+                _grabado = false;
                 try
                 {
                     // Validate pushes the focused control's value into the row, and EndEdit
@@ -164,6 +173,7 @@ namespace WeldaTec
                     Enlaces.Validar(this);
                     this.rConceptosMatriculasBindingSource.EndEdit();
                     this.rConceptosMatriculasTableAdapter.Update(this.weldatecDataSet.RConceptosMatriculas);
+                    _grabado = true;
 
                 }
                 catch (Exception ex)
