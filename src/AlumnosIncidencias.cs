@@ -7,6 +7,7 @@ namespace WeldaTec
     {
         string _alumno;
         Guid _guidMatricula;
+        bool _grabado;
 
         public AlumnosIncidencias()
         {
@@ -43,7 +44,11 @@ namespace WeldaTec
             if (validar())
             {
                 Grabar();
-                Close();
+                if (_grabado)
+                {
+                    DialogResult = DialogResult.OK;
+                    Close();
+                }
             }
         }
 
@@ -67,6 +72,7 @@ namespace WeldaTec
                 Enlaces.Validar(this);
                 matriculasMateriasIncidenciasBindingSource.EndEdit();
                 matriculasMateriasIncidenciasTableAdapter.Update(this.weldatecDataSet.MatriculasMateriasIncidencias);
+                _grabado = true;
             }
             catch (Exception e)
             {
