@@ -63,8 +63,8 @@ namespace WeldaTec
                 estudiosNotasBindingSource.MoveFirst();
                 // nNotas limits CellValidating to the visible buttons, so hidden buttons that
                 // still carry an earlier course's grade are never accepted.
-                nNotas = estudiosNotasBindingSource.Count;
-                for (i = 0; i < estudiosNotasBindingSource.Count; i++)
+                nNotas = System.Math.Min(estudiosNotasBindingSource.Count, nBotones);
+                for (i = 0; i < nNotas; i++)
                 {
                     System.Data.DataRowView rowView = ((System.Data.DataRowView)estudiosNotasBindingSource.Current);
                     weldatecDataSet.EstudiosNotasRow current = ((weldatecDataSet.EstudiosNotasRow)rowView.Row);
