@@ -83,6 +83,8 @@ namespace WeldaTec
 
 
         }       
+        if (cModelo.Items.Count > 0)
+            cModelo.SelectedIndex = 0;
     }
 
         /// <summary>
