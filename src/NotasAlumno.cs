@@ -103,9 +103,9 @@ namespace WeldaTec
                 NotasGrid.Columns[i].Width = 50;
                 NotasGrid.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
             }
-            // Starts on the first mark column; this assumes the student has at least one subject
-            // row.
-            NotasGrid.CurrentCell = NotasGrid.Rows[0].Cells[2];
+            // Starts on the first mark column when the student has at least one subject row.
+            if (NotasGrid.Rows.Count > 0)
+                NotasGrid.CurrentCell = NotasGrid.Rows[0].Cells[2];
             NotasGrid.Focus();
         }
 
