@@ -189,7 +189,7 @@ namespace WeldaTec {
                     // Columns 0 and 1 hold the number and the name, which are read-only. Clicking
                     // a button while one of them is current does nothing except return focus to
                     // the grid.
-                    if (NotasGrid.CurrentCell.ColumnIndex > 1) {
+                    if (NotasGrid.CurrentCell != null && NotasGrid.CurrentCell.ColumnIndex > 1) {
                         NotasGrid.CurrentCell.Value = m.Text.ToString();
 
                         int p;
