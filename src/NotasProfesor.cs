@@ -167,7 +167,7 @@ namespace WeldaTec
                     Button b = (Button)sender;
                     // Columns 0 and 1 are the read-only number and name, so quick buttons only
                     // write into the grade columns (index 2 and above).
-                    if (NotasGrid.CurrentCell.ColumnIndex > 1)
+                    if (NotasGrid.CurrentCell != null && NotasGrid.CurrentCell.ColumnIndex > 1)
                     {
                         NotasGrid.CurrentCell.Value = b.Text.ToString(); ;
                         NotasGrid.Rows[NotasGrid.CurrentCell.RowIndex].Cells[NotasGrid.CurrentCell.ColumnIndex].Style.ForeColor = System.Drawing.Color.Red;
