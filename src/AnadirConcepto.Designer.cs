@@ -179,7 +179,6 @@ namespace WeldaTec
             // 
             appearance1.Image = global::WeldaTec.Properties.Resources.Aceptar;
             this.Aceptar.Appearance = appearance1;
-            this.Aceptar.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Aceptar.Location = new System.Drawing.Point(107, 182);
             this.Aceptar.Name = "Aceptar";
             this.Aceptar.Size = new System.Drawing.Size(88, 26);

@@ -43,6 +43,7 @@ namespace WeldaTec
                 Enlaces.Validar(this);
                 this.rConceptosBindingSource.EndEdit();
                 rConceptosTableAdapter.Update(this.weldatecDataSet.RConceptos);
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)

@@ -271,7 +271,6 @@ namespace WeldaTec
             // 
             appearance39.Image = global::WeldaTec.Properties.Resources.Aceptar;
             this.Aceptar.Appearance = appearance39;
-            this.Aceptar.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Aceptar.Location = new System.Drawing.Point(77, 183);
             this.Aceptar.Name = "Aceptar";
             this.Aceptar.Size = new System.Drawing.Size(88, 26);

@@ -23,6 +23,7 @@ namespace WeldaTec
             set { _grupo = value; }
         }
         private byte _evaluacion;
+        private bool _grabado;
         public byte evaluacion
         {
             get { return _evaluacion; }
@@ -42,6 +43,7 @@ namespace WeldaTec
                 Enlaces.Validar(this);
                 gruposEvaluacionesBindingSource.EndEdit();
                 gruposEvaluacionesTableAdapter.Update(weldatecDataSet.GruposEvaluaciones);
+                _grabado = true;
             }
             catch (Exception ex)
             {
@@ -79,9 +81,12 @@ namespace WeldaTec
         {
             if (validar())
             {
-                // Close runs even when the save fails.
                 Grabar();
-                Close();
+                if (_grabado)
+                {
+                    DialogResult = DialogResult.OK;
+                    Close();
+                }
             }
         }
 

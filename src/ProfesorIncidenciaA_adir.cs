@@ -10,6 +10,7 @@ namespace WeldaTec
         private string _grupo;
         private string _materia;
         private byte _opcion;
+        private bool _grabado;
       public ProfesorIncidenciaAñadir()
         {
             InitializeComponent();
@@ -54,7 +55,11 @@ private void Aceptar_Click(object sender, EventArgs e)
     if (validar())
     {
         Grabar();
-        Close();
+        if (_grabado)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
     }
 }
 
@@ -80,6 +85,7 @@ private void Grabar()
         Enlaces.Validar(this);
         this.matriculasMateriasIncidenciasBindingSource.EndEdit();
         this.matriculasMateriasIncidenciasTableAdapter.Update(this.weldatecDataSet.MatriculasMateriasIncidencias);
+        _grabado = true;
     }
     catch (Exception e)
     {
