@@ -130,11 +130,9 @@ namespace WeldaTec
                 for (i = 0; i < nBotones; i++)
                     boton[i].Visible = false;
                 estudiosNotasBindingSource.MoveFirst();
-                nNotas = estudiosNotasBindingSource.Count;
-
-                // A study with more than nBotones (20) allowed marks would index past the button
-                // array.
-                for (i = 0; i < estudiosNotasBindingSource.Count; i++)
+                // A study with more than nBotones (20) allowed marks shows only the first 20.
+                nNotas = System.Math.Min(estudiosNotasBindingSource.Count, nBotones);
+                for (i = 0; i < nNotas; i++)
                 {
                     DataRowView row2 = (DataRowView)estudiosNotasBindingSource.Current;
                     weldatecDataSet.EstudiosNotasRow estudiosNotasRow = (weldatecDataSet.EstudiosNotasRow)row2.Row;

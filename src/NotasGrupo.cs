@@ -238,10 +238,10 @@ namespace WeldaTec {
                     boton[f].Visible = false;
 
                 estudiosNotasBindingSource.MoveFirst();
-                nNotas = estudiosNotasBindingSource.Count;
-                // At most nBotones (20) buttons exist. A study with more allowed marks than that
-                // would index past the array.
-                for (int f = 0; f < estudiosNotasBindingSource.Count; f++) {
+                // At most nBotones (20) buttons exist, so a study with more allowed marks shows the
+                // first 20.
+                nNotas = System.Math.Min(estudiosNotasBindingSource.Count, nBotones);
+                for (int f = 0; f < nNotas; f++) {
                     DataRowView v1 = (DataRowView)estudiosNotasBindingSource.Current;
                     weldatecDataSet.EstudiosNotasRow r1 = (weldatecDataSet.EstudiosNotasRow)v1.Row;
 

@@ -195,13 +195,12 @@ namespace WeldaTec
             // The binding source is walked from the first row because the loop reads Current and
             // advances with MoveNext; without the reset the labels would start mid-list.
             estudiosNotasBindingSource.MoveFirst();
-            nNotas = estudiosNotasBindingSource.Count;
-            for (int i = 0; i < estudiosNotasBindingSource.Count; i++)
+            nNotas = System.Math.Min(estudiosNotasBindingSource.Count, nBotones);
+            for (int i = 0; i < nNotas; i++)
             {
                 DataRowView view = (DataRowView)estudiosNotasBindingSource.Current;
                 weldatecDataSet.EstudiosNotasRow row = (weldatecDataSet.EstudiosNotasRow)view.Row;
-                // Only the first nNotas buttons are shown, so a study with more than nBotones (20)
-                // grade values would index past the array.
+                // Only the first nNotas buttons are shown, at most nBotones (20).
                 boton[i].Visible = true;
                 boton[i].Text = row.Nota;
                 estudiosNotasBindingSource.MoveNext();
