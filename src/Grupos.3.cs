@@ -102,7 +102,7 @@ namespace WeldaTec
                     aB = ((System.Windows.Forms.Button)(sender));
                     // Columns 0 and 1 are not grade columns, which matches the column < 2 skip in
                     // CellValidating.
-                    if ((NotasGrid.CurrentCell.ColumnIndex > 1))
+                    if (NotasGrid.CurrentCell != null && NotasGrid.CurrentCell.ColumnIndex > 1)
                     {
                         NotasGrid.CurrentCell.Value = aB.Text.ToString();
                         // Moves to the next row in the same column, clamped to the last row. With

@@ -165,7 +165,7 @@ namespace WeldaTec
                     Button b = (Button)sender;
                     // Columns 0 and 1 are the hidden key and the subject name, so quick buttons
                     // only write into mark columns.
-                    if (NotasGrid.CurrentCell.ColumnIndex > 1)
+                    if (NotasGrid.CurrentCell != null && NotasGrid.CurrentCell.ColumnIndex > 1)
                     {
                         NotasGrid.CurrentCell.Value = b.Text.ToString();
                         // After a mark is entered the cursor moves down one row in the same column
