@@ -204,6 +204,8 @@ namespace WeldaTec
                 SelTab(0);
                 SelTabGrupo(1);
             }
+            if (cModelo.Items.Count > 0)
+                cModelo.SelectedIndex = 0;
         }
     }
 }

@@ -178,6 +178,8 @@ namespace WeldaTec
                 // where preparar reads it.
                 chkPorGrupo.Visible = true;
             }            
+            if (cModelo.Items.Count > 0)
+                cModelo.SelectedIndex = 0;
         }
 
         protected override void Dispose(bool disposing)

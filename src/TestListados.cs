@@ -151,6 +151,8 @@ namespace WeldaTec
                 "Informe individual", 
                 "Informe colectivo" });
             }
+            if (cModelo.Items.Count > 0)
+                cModelo.SelectedIndex = 0;
         }
 
         protected override void Dispose(bool disposing)
