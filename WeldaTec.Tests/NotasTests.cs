@@ -43,6 +43,16 @@ namespace WeldaTec.Tests
             Elige(Control<ComboBox>(f, "dGrupo"), "2B");
             f.Refresh();
             Assert.Equal(0, Control<DataGridView>(f, "NotasGrid").Rows.Count);
+
+            // A pupil with no subjects shows no grades either, and a grade button does nothing.
+            Guid eva = Guid.NewGuid();
+            Sql("INSERT INTO Alumnos (Guid, ApellidosNombre) VALUES (?, 'Eva')", eva);
+            Sql("INSERT INTO Matriculas (Guid, GuidAlumno, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, OrdenEnGrupo, TipoMatricula, Turno, EstadoMatricula) VALUES (?, ?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 1, 'O', 'M', 'A')", Guid.NewGuid(), eva);
+            Elige(Control<ComboBox>(f, "dGrupo"), "2B");
+            f.Refresh();
+            Assert.Equal("Eva", Control<ComboBox>(f, "cAlumnos").Text);
+            Assert.Equal(0, Control<DataGridView>(f, "NotasGrid").Rows.Count);
+            Boton(f, "10");
         }
 
         [Fact]
