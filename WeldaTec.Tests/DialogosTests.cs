@@ -155,6 +155,16 @@ namespace WeldaTec.Tests
             Assert.Equal(test, dialogo.guidTest);
             Assert.Equal(matricula[1], dialogo.guidMatricula);
             Assert.Equal("1A", dialogo.grupo);
+
+            // A name typed that is in no list gives no enrolment.
+            AlAbrir<AñadirRespuesta>(f =>
+            {
+                dialogo = f;
+                Control<ComboBox>(f, "cAlumnos").Text = "Nadie";
+                Control<Button>(f, "Aceptar").PerformClick();
+            });
+            Menu("Respuestas de test");
+            Assert.Equal(Guid.Empty, dialogo.guidMatricula);
         }
     }
 }
