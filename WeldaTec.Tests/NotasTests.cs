@@ -93,6 +93,18 @@ namespace WeldaTec.Tests
             Boton(f, "SB");
             Control<Button>(f, "Salvar").PerformClick();
             Assert.Equal("SB", Nota("Nota", 0, "MAT", 2));
+
+            // A group with no pupils shows no grades, and a grade button does nothing.
+            Guid vacio = Guid.NewGuid();
+            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 'Segundo B')", vacio);
+            Sql("INSERT INTO GruposEvaluaciones (Guid, GuidGrupo, Evaluacion, TipoEvaluacion, Abierta) VALUES (?, ?, 1, 1, 1)", Guid.NewGuid(), vacio);
+            Control<Button>(f, "Finalizar").PerformClick();
+            Menu("Notas de un grupo");
+            f = Application.OpenForms.OfType<NotasGrupo>().Last();
+            Elige(Control<ComboBox>(f, "dGrupo"), "2B");
+            f.Refresh();
+            Assert.Equal(0, Control<DataGridView>(f, "NotasGrid").Rows.Count);
+            Boton(f, "SB");
         }
 
         [Fact]
