@@ -128,6 +128,17 @@ namespace WeldaTec.Tests
             Control<Button>(f, "bGrabar").PerformClick();
             Assert.Equal("5", Nota("Nota", 0, "MAT", 1));
             Assert.Equal("SB", Nota("Nota", 1, "MAT", 1));
+
+            // A subject of a group with no pupils: the screen says so, and a grade button does nothing.
+            Guid vacio = Guid.NewGuid();
+            Sql("INSERT INTO Grupos (Guid, CursoEscolar, Estudio, Rama, Especialidad, Curso, Grupo, Descripcion) VALUES (?, 2012, 'ESO', 'ESO', 'ESO', 2, '2B', 'Segundo B')", vacio);
+            Sql("INSERT INTO GruposEvaluaciones (Guid, GuidGrupo, Evaluacion, TipoEvaluacion, Abierta) VALUES (?, ?, 1, 1, 1)", Guid.NewGuid(), vacio);
+            Sql("INSERT INTO GruposMaterias (Guid, GuidGrupo, Materia, Opcion, reglada, GuidProfesor) VALUES (?, ?, 'MAT', 0, 1, ?)", Guid.NewGuid(), vacio, profesor);
+            Elige(Control<ComboBox>(f, "cProfesor"), profesor);
+            materias.CurrentCell = materias.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "2B").Cells[0];
+            Assert.Contains("Revise si el profesor tiene asignados alumnos (Opción alumno P2 y P3)", Mensajes(() => Control<Button>(f, "bElegir").PerformClick()));
+            Assert.Equal(0, notas.Rows.Count);
+            Boton(f, "SB");
         }
     }
 }
