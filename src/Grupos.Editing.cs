@@ -15,7 +15,7 @@ namespace WeldaTec
         /// message shown to users without edit rights.
         /// </summary>
         Global global = Global.Crear();
-        Button[] boton = new Button[20];
+        Button[] boton = new Button[nBotones];
         string estudio = "";
 
         public Grupos()

@@ -52,7 +52,7 @@ namespace WeldaTec
 		/// Per-page print flags for the history report, indexed from 1. HistorialNotas sets them
 		/// and Impresion reads them.
 		/// </summary>
-		private bool[] tPag = new bool[20];
+		private bool[] tPag = new bool[MaxPag];
         public string         modelo = "";
         public Esquemas       esquema;
         public Filtro         filtro;
@@ -1328,7 +1328,7 @@ namespace WeldaTec
 		private void DefineColumnas(bool EsDiseño, bool AsFields)
 		{
 			int ncol = 1;
-			int maxCol = 20;
+			int maxCol = nCol;
 			int auxFirma = 1;
 			string campo = "";
             if (EsDiseño)
