@@ -156,14 +156,20 @@ namespace WeldaTec.Tests
             Assert.Equal(matricula[1], dialogo.guidMatricula);
             Assert.Equal("1A", dialogo.grupo);
 
-            // A name typed that is in no list gives no enrolment.
+            // A name typed that is in no list gives no enrolment: the dialog stays open, not OK.
+            bool abierto = false;
             AlAbrir<AñadirRespuesta>(f =>
             {
                 dialogo = f;
                 Control<ComboBox>(f, "cAlumnos").Text = "Nadie";
                 Control<Button>(f, "Aceptar").PerformClick();
+                Application.DoEvents();
+                abierto = f.Visible;
+                f.Close();
             });
             Menu("Respuestas de test");
+            Assert.True(abierto);
+            Assert.NotEqual(DialogResult.OK, dialogo.DialogResult);
             Assert.Equal(Guid.Empty, dialogo.guidMatricula);
         }
     }

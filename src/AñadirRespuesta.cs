@@ -83,13 +83,14 @@ namespace WeldaTec
 
         private void Aceptar_Click(object sender, EventArgs e)
         {
-            // The button already returns OK, so with no student chosen the dialog still closes as
-            // OK without setting the Guids. Callers cannot rely on the Guids being set.
+            // The dialog returns OK only once a student is chosen and the Guids are set; otherwise
+            // it stays open.
             if (cAlumnos.Text != "" && cTest.SelectedValue != null && cAlumnos.SelectedValue != null) {
                 test = cTest.Text;
                 grupo = dGrupo.Text;
                 guidTest = (Guid)cTest.SelectedValue;
                 guidMatricula = (Guid)cAlumnos.SelectedValue;
+                DialogResult = DialogResult.OK;
                 Close();
             }
         }
@@ -152,7 +153,6 @@ namespace WeldaTec
             // 
             appearance1.Image = global::WeldaTec.Properties.Resources.Aceptar;
             this.Aceptar.Appearance = appearance1;
-            this.Aceptar.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Aceptar.Location = new System.Drawing.Point(128, 115);
             this.Aceptar.Name = "Aceptar";
             this.Aceptar.Size = new System.Drawing.Size(88, 26);
