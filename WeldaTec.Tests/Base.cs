@@ -269,8 +269,8 @@ namespace WeldaTec.Tests
             Application.DoEvents();
         }
 
-        /// <summary>The texts of the message boxes shown while accion runs; each is closed.</summary>
-        protected static System.Collections.Generic.List<string> Mensajes(Action accion)
+        /// <summary>The texts of the message boxes shown while accion runs; each is closed with respuesta.</summary>
+        protected static System.Collections.Generic.List<string> Mensajes(Action accion, DialogResult respuesta = DialogResult.Yes)
         {
             var textos = new System.Collections.Generic.List<string>();
             EventHandler h = (s, e) =>
@@ -279,7 +279,7 @@ namespace WeldaTec.Tests
                     if (f.GetType().Name.Contains("MessageBox") && f.Visible)
                     {
                         textos.Add(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f) as string);
-                        f.DialogResult = DialogResult.Yes;
+                        f.DialogResult = respuesta;
                         f.Close();
                     }
             };

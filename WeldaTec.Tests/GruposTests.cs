@@ -41,6 +41,13 @@ namespace WeldaTec.Tests
             Teclear(Control<TextBox>(f, "Curso"), "2");
             Navegador(f, "empleadosBindingNavigatorSaveItem");
             Assert.Equal(1L, Cuenta("Grupos WHERE Grupo = '2B' AND Descripcion = 'Segundo B' AND Estudio = 'ESO' AND Rama = 'ESO' AND Especialidad = 'ESO' AND Curso = 2 AND CursoEscolar = 2012"));
+
+            // Another user removes the group: the save on closing fails and the form stays open.
+            Sql("DELETE FROM Grupos WHERE Grupo = '2B'");
+            var mensajes = Mensajes(() => f.Close());
+            Assert.Equal("¿Guardar cambios?", mensajes[0]);
+            Assert.Contains("Concurrency", mensajes[1]);
+            Assert.True(f.Visible);
         }
 
         [Fact]
@@ -209,6 +216,13 @@ namespace WeldaTec.Tests
             Mensajes(() => Control<Button>(f, "BorrarMatricula").PerformClick());
             Assert.Equal(0L, Cuenta("Matriculas WHERE Guid = ?", matricula));
             Assert.Equal(2L, Cuenta("Matriculas"));
+
+            // An enrolment edit left unsaved when the group is saved is still offered on closing.
+            Celda(matriculas[2, 1], "7");
+            matriculas.CurrentCell = matriculas[2, 0];
+            Assert.Equal(new[] { "¿Guardar cambios realizados en este grupo?" }, Mensajes(() => Navegador(f, "empleadosBindingNavigatorSaveItem"), DialogResult.No));
+            Mensajes(() => f.Close());
+            Assert.Equal((short)7, Valor("SELECT OrdenEnGrupo FROM Matriculas WHERE Guid = ?", this.matricula[1]));
         }
 
         [Fact]

@@ -46,10 +46,11 @@ namespace WeldaTec
 
         /// <summary>
         /// Saves the group and its subjects, evaluations and schedules in the order the database
-        /// needs; errors are shown and not rethrown.
+        /// needs; errors are shown and not rethrown, and the result tells whether the save worked.
         /// </summary>
-        private void Grabar()
+        private bool Grabar()
         {
+            bool grabado = false;
             // Validate and EndEdit push pending edits in bound controls into the rows, otherwise
             // GetChanges below would miss them.
             Enlaces.Validar(this);
@@ -92,8 +93,11 @@ namespace WeldaTec
                 this.gruposEvaluacionesTableAdapter.Update(this.weldatecDataSet.GruposEvaluaciones);
                 
                 // AcceptChanges runs only when every Update above succeeded, so a failed save
-                // keeps its pending changes for another try.
-                this.weldatecDataSet.AcceptChanges();
+                // keeps its pending changes for another try. Each Update accepted the rows of its
+                // own table; the schedule went through copies, so its table is accepted here, and
+                // enrolment and grade edits left unsaved stay pending.
+                this.weldatecDataSet.GruposHorarios.AcceptChanges();
+                grabado = true;
                 
             }
             catch (Exception ex)
@@ -113,6 +117,7 @@ namespace WeldaTec
             }
             // Runs even after a failed save, so the tabs are enabled again whatever the outcome.
             ActivaPaneles();
+            return grabado;
         }
 
         
@@ -470,7 +475,8 @@ namespace WeldaTec
                     switch (Result)
                     {
                         case DialogResult.Yes:
-                            Grabar();
+                            // A failed save keeps the form open with its changes.
+                            e.Cancel = !Grabar();
                             break;
                         
                         case DialogResult.No:
