@@ -32,6 +32,24 @@ namespace WeldaTec.Tests
             return paginas;
         }
 
+        /// <summary>
+        /// How many more handles the program holds on the test's database once accion has run than
+        /// before it; what it let go of earlier is collected first.
+        /// </summary>
+        private int Conexiones(Action accion)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            int antes = Abiertas();
+            accion();
+            return Abiertas() - antes;
+        }
+
+        private int Abiertas()
+        {
+            return Directory.GetFiles("/proc/self/fd").Count(f => Mono.Unix.UnixPath.TryReadLink(f) == Archivo);
+        }
+
         private static string Diseño(string plantilla)
         {
             return Path.Combine(Global.Crear().startPath, "Diseños", plantilla);
@@ -124,6 +142,19 @@ namespace WeldaTec.Tests
             Assert.Contains("Sevilla", string.Join("\n", Pantalla(f)));
             Assert.Empty(Mensajes(() => Control<Button>(f, "bDiseñar").PerformClick()));
             Assert.Contains(File.ReadAllLines(Diseño("Provincias.lst")), l => l == "Campo Descripcion");
+
+            // With the database gone, a new listing reports the data error.
+            f.Close();
+            f = Listado<AuxiliaresListados>("Tablas auxiliares", 0);
+            File.Delete(Archivo);
+            string error = null;
+            AlAbrir<Error>(e =>
+            {
+                error = e.desdripcion;
+                e.Close();
+            });
+            Control<Button>(f, "bPantalla").PerformClick();
+            Assert.StartsWith("Error al obtener datos", error);
         }
 
         [Fact]
@@ -138,6 +169,43 @@ namespace WeldaTec.Tests
             TestListados f = Listado<TestListados>("Test: hoja de respuestas", 0);
             Elige(Control<ComboBox>(f, "cTest"), test);
             Assert.Contains("¿Cuánto es dos y dos?", string.Join("\n", Pantalla(f)));
+        }
+
+        [Fact]
+        public void InformeColectivoDeUnTestConLasObservacionesDeCadaTema()
+        {
+            Datos();
+            Guid test = Guid.NewGuid();
+            Sql("INSERT INTO Test (Guid, Test, Descripcion) VALUES (?, 'T1', 'Primer test')", test);
+            Sql("INSERT INTO TestTemas (Guid, GuidTest, Descripcion, Orden, IndiceObs) VALUES (?, ?, 'Tema uno', 1, 1)", Guid.NewGuid(), test);
+            Sql("INSERT INTO TestObservaciones VALUES (?, 1, 1, 'Bajo', 5)", test);
+            Sql("INSERT INTO TestObservaciones VALUES (?, 1, 2, 'Alto', 10)", test);
+            Sql("INSERT INTO TestMatriculas (Guid, GuidTest, GuidMatricula, Puntos, Grupo, CursoEscolar) VALUES (?, ?, ?, '3/4/2', '1A', 2012)", Guid.NewGuid(), test, matricula[0]);
+            Sql("INSERT INTO TestMatriculas (Guid, GuidTest, GuidMatricula, Puntos, Grupo, CursoEscolar) VALUES (?, ?, ?, '3/4/9', '1A', 2012)", Guid.NewGuid(), test, matricula[1]);
+            TestListados f = Listado<TestListados>("Test: informes", 1);
+            Elige(Control<ComboBox>(f, "cTest"), test);
+            Elige(Control<ComboBox>(f, "cTestGrupo"), "1A");
+            string texto = null;
+            Assert.Equal(0, Conexiones(() => texto = string.Join("\n", Pantalla(f))));
+            Assert.Contains("Temas.Tema01.Obs=Bajo", texto);
+            Assert.Contains("Temas.Tema01.Obs=Alto", texto);
+        }
+
+        [Fact]
+        public void HistorialDeUnAlumnoConUnaMateriaSinNotasFinales()
+        {
+            Datos();
+            Padres();
+            Sql("UPDATE Matriculas SET RepiteCurso = 0");
+            Sql("INSERT INTO AlumnosAntecedentes (Guid, GuidAlumno, Etapa, Centro) VALUES (?, ?, 'SEC', 'CEIP Prueba')", Guid.NewGuid(), alumno[1]);
+            Sql("DELETE FROM MatriculasMateriasEvaluaciones WHERE GuidMatriculaMateria IN (SELECT Guid FROM MatriculasMaterias WHERE GuidMatricula = ? AND Materia = 'MAT')", matricula[1]);
+            Expedientes f = Listado<Expedientes>("Historiales", 1);
+            Elige(Control<ComboBox>(f, "cDGrupo"), "1A");
+            Control<NumericUpDown>(f, "nDAlumno").Value = 2;
+            string texto = null;
+            Assert.Equal(0, Conexiones(() => texto = string.Join("\n", Pantalla(f))));
+            Assert.Contains("CEIP Prueba", texto);
+            Assert.Contains("SEC_1.Materia_01.NotaEvF_01.Nota", texto);
         }
 
         [Fact]
@@ -205,16 +273,22 @@ namespace WeldaTec.Tests
             Menu("Grupos");
             GruposListados l = null;
             string[] paginas = null;
+            int conexiones = -1;
             AlAbrir<GruposListados>(g =>
             {
                 l = g;
                 Control<ComboBox>(g, "cModelo").SelectedIndex = 1;
                 paginas = Pantalla(g);
+                // The pupils' subjects leave no connection open.
+                Control<ComboBox>(g, "cModelo").SelectedIndex = 4;
+                Elige(Control<ComboBox>(g, "cDGrupo"), "1A");
+                conexiones = Conexiones(() => Pantalla(g));
                 g.Close();
             });
             Abierto<Grupos>().Controls.OfType<BindingNavigator>().Single().Items["Informes"].PerformClick();
             Assert.Null(fallo);
             Assert.Contains("Luis", string.Join("\n", paginas));
+            Assert.Equal(0, conexiones);
         }
     }
 }

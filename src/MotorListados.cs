@@ -130,8 +130,8 @@ namespace WeldaTec
 
 		/// <summary>
 		/// Runs a query on a new connection that closes with the reader, and moves to the first
-		/// row. Returns false when there are no rows or on any error. On error errorData holds the
-		/// message and dr is not assigned.
+		/// row. Returns false when there are no rows, with the reader already closed, or on any
+		/// error. On error errorData holds the message and dr is not assigned.
 		/// </summary>
 		private bool LeeSql(string sql, ref OleDbDataReader dr, params object[] valores)
 		{
@@ -147,7 +147,9 @@ namespace WeldaTec
                 // CloseConnection ties the connection's lifetime to the reader, so closing the
                 // reader releases it. Every caller has to close the reader it receives.
                 dr = cmdGeneral.ExecuteReader(CommandBehavior.CloseConnection);
-                return dr.Read();
+                if (dr.Read()) return true;
+                dr.Close();
+                return false;
             }
             catch (System.Exception ex)
             {
@@ -176,8 +178,8 @@ namespace WeldaTec
                 // Every centre column becomes a variable, with "_" turned into ".", so
                 // "IESAdscrito_Director" becomes "Centro.IESAdscrito.Director".
                 for (int i = 0; i < dr.FieldCount; i++) LL.Variables.Add("Centro." + dr.GetName(i).Replace("_", ".").ToString(), dr.GetValue(i));
+                dr.Close();
             }
-            dr.Close();
 
             LL.Variables.Add("Proyecto.Titulo", titulo);
             LL.Variables.Add("Proyecto.DescripcionFiltro", descripcionFiltro);
@@ -2038,8 +2040,13 @@ namespace WeldaTec
 				do
 				{
 					if (valor <= double.Parse(dro.GetValue(1).ToString()))
-						return(dro.GetValue(0).ToString());
+					{
+						string obs = dro.GetValue(0).ToString();
+						dro.Close();
+						return(obs);
+					}
 				}while (dro.Read());
+				dro.Close();
 			}
 			return("");
 		}
@@ -2276,11 +2283,13 @@ namespace WeldaTec
 										{
 											DefineColumnas(false, true);
 											while (LL.Core.LlPrintFields() == RepetirDatos) LL.Core.LlPrint();
+											drc.Close();
 										}
 									} while (dr.Read());
 									do
 									{
 									} while (LL.Core.LlPrintFieldsEnd() == RepetirDatos);
+									dr.Close();
 								}
 								break;
 
@@ -2505,6 +2514,7 @@ namespace WeldaTec
                             }
 						}
 
+					dr.Close();
 				}
 				// LlPrintEnd closes the job on both paths, so an exception from List & Label still
 				// ends the started job.
